@@ -25,15 +25,6 @@ namespace Power_Control
         private decimal Man4_2;
         private decimal Man4_3;
         private decimal Man4_4;
-        private string RES1;
-        private string RES2;
-        private string RES3;
-        private string RES4;
-        private string RES5;
-        private string RES6;
-        private string RES7;
-        private string RES8;
-        private string RES;
         private byte AuxByte;
         private decimal AUX_VL;
         private TabControl tabControlSNMP;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Microsoft.Office.Interop.Excel;
 
 namespace Power_Control
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Excel;
 using ZedGraph;
 using System;
 /* ======================================== Funcoes de alarmes ======================================= */

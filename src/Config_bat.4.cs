@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 using ZedGraph;
 using System.Drawing.Printing;
 

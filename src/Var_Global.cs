@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using Microsoft.Win32.SafeHandles;
 using ZedGraph;
 using System.Resources;
-using Microsoft.Office;
-using Microsoft.Office.Interop.Excel;
 
 using System.Data.OleDb;
 
@@ -489,6 +487,12 @@ namespace Power_Control
             set { _ImportSNMPLocation = value; }
         }
         public static byte[] INtab_Bat_PHB
+        {
+            get { return _INtab_Bat_PHB; }
+            set { _INtab_Bat_PHB = value; }
+        }
+        // Tabela_bat lê e grava a tabela padrão por este nome: o mesmo buffer de INtab_Bat_PHB.
+        public static byte[] INtab_Bat_MELVENIA
         {
             get { return _INtab_Bat_PHB; }
             set { _INtab_Bat_PHB = value; }
