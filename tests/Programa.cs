@@ -81,6 +81,86 @@ namespace Power_Control.Testes
             return Na_UI(() => Application.OpenForms.Cast<Form>().ToArray());
         }
 
+        /// <summary>
+        /// Clicks a menu entry of the main window, e.g. Menu("Configuração", "Retificadores").
+        /// Queued on the UI thread, since the form it opens is modal.
+        /// </summary>
+        public static void Menu(params string[] caminho)
+        {
+            Janela.BeginInvoke(new Action(() =>
+            {
+                ToolStripItemCollection itens = Janela.MainMenuStrip.Items;
+                ToolStripMenuItem item = null;
+                foreach (string texto in caminho)
+                {
+                    item = itens.OfType<ToolStripMenuItem>().First(i => i.Text == texto);
+                    itens = item.DropDownItems;
+                }
+                item.PerformClick();
+            }));
+        }
+
+        /// <summary>
+        /// Waits for an open form of type T (and, with carregada, for its load to finish: the
+        /// form enabled and no job left in InOUTcontrol).
+        /// </summary>
+        public static T Tela<T>(bool carregada = true) where T : Form
+        {
+            T tela = null;
+            Espera(() => (tela = Abertas().OfType<T>().FirstOrDefault(f => f.Visible)) != null);
+            if (carregada)
+            {
+                Espera(() => Na_UI(() => tela.Enabled) && (Var_Global.InOUTcontrol == 0));
+                Thread.Sleep(300);
+            }
+            return tela;
+        }
+
+        public static T Controle<T>(Form tela, string nome) where T : Control
+        {
+            return Na_UI(() => (T)tela.Controls.Find(nome, true).First());
+        }
+
+        /// <summary>
+        /// Clicks a button, queued on the UI thread (its handler may show a modal box).
+        /// </summary>
+        public static void Clica(Form tela, string botao)
+        {
+            Button b = Controle<Button>(tela, botao);
+            tela.BeginInvoke(new Action(() => b.PerformClick()));
+        }
+
+        /// <summary>
+        /// Waits for a message box, closes it with the button whose text is given (or the first)
+        /// and returns its text.
+        /// </summary>
+        public static string Mensagem(string botao = null, int ms = 10000)
+        {
+            Form caixa = null;
+            Espera(() => (caixa = Abertas().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, ms);
+            Thread.Sleep(100);
+            string texto = (string)caixa.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caixa);
+            Button[] botoes = (Button[])caixa.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caixa);
+            Button escolhido = botoes.First(b => (b != null) && ((botao == null) || (b.Text == botao)));
+            Na_UI(() => escolhido.PerformClick());
+            Espera(() => !Abertas().Contains(caixa));
+            return texto;
+        }
+
+        /// <summary>
+        /// Logs in through Senha with the unit's password, as a user does.
+        /// </summary>
+        public static void Login(string senha = "1234")
+        {
+            Menu("Senha", "Login");
+            Senha tela = Tela<Senha>(false);
+            Espera(() => Na_UI(() => Controle<TextBox>(tela, "textBoxSenha").Enabled));
+            Na_UI(() => Controle<TextBox>(tela, "textBoxSenha").Text = senha);
+            Clica(tela, "buttonLog_on");
+            Mensagem();
+            Espera(() => !Abertas().Contains(tela));
+        }
+
         public static T Na_UI<T>(Func<T> f)
         {
             return (T)Janela.Invoke(f);
