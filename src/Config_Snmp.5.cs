@@ -744,5 +744,37 @@ namespace Power_Control
                 }
             }
         }
+        /// <summary>
+        /// Ticks every cell except column 0 in every row, the counterpart of
+        /// buttonLimp_todos_trap_Click. The new state takes effect only when the trap settings are
+        /// applied.
+        /// </summary>
+        private void buttonSel_todos_trap_Click(object sender, EventArgs e)
+        {
+            for (int x = 0; x < dataGridViewTraps.Rows.Count; x++)
+            {
+                for (int y = 1; y < dataGridViewTraps.Columns.Count; y++)
+                {
+                    dataGridViewTraps.Rows[x].Cells[y].Value = true;
+                }
+            }
+        }
+        /// <summary>
+        /// A click on the form background opens the password dialog while the password has not been
+        /// accepted; timerAtua enables the controls once the flag is set.
+        /// </summary>
+        private void Config_Snmp_Click(object sender, EventArgs e)
+        {
+            if (Var_Global.Senha_OK == false)
+            {
+                Senha senha_acesso = new Senha();
+                senha_acesso.ShowDialog();
+            }
+        }
+
+        private void timerAtua_Tick(object sender, EventArgs e)
+        {
+            Senha_OK();
+        }
     }
 }

@@ -23,6 +23,7 @@ namespace Power_Control
             Item(config, "Geral", () => new Config_geral());
             Item(config, "Baterias", () => new Config_bat());
             Item(config, "Acesso", () => new Config_acesso());
+            Item(config, "SNMP", () => new Config_Snmp());
             Item(config, "Data e Hora", () => new Config_Dat_hor());
             Item(config, "Log do Sistema", () => new Log_sistema());
             Item(config, "Informações do Sistema", () => new Info_sist());

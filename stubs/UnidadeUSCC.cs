@@ -39,6 +39,8 @@ namespace Power_Control.Simulador
         public byte[] ConfigUS { get { return Config[0]; } }
         public byte[] ConfigBat { get { return Config[1]; } }
         public byte[] ConfigRelay { get { return Config[2]; } }
+        public byte[] Ethernet { get { return Config[6]; } }
+        public byte[] Comunidade { get { return Config[7]; } }
 
         /// <summary>
         /// The unit's clock: set by the PC (ConfigUS[43] bit 6 with [53..57]), then running.

@@ -66,8 +66,10 @@ namespace Power_Control.Testes
                     {
                         f.Close();
                     }
-                    janela.Close();
                 }));
+                // The modal loops end only after that call returns; then the main window.
+                Espera(() => (bool)janela.Invoke(new Func<bool>(() => Application.OpenForms.Count == 1)));
+                janela.Invoke(new Action(() => janela.Close()));
                 Thread.Sleep(200);
             }
         }
