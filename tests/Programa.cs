@@ -69,6 +69,7 @@ namespace Power_Control.Testes
                 }));
                 // The modal loops end only after that call returns; then the main window.
                 Espera(() => (bool)janela.Invoke(new Func<bool>(() => Application.OpenForms.Count == 1)));
+                Thread.Sleep(200);
                 janela.Invoke(new Action(() => janela.Close()));
                 Thread.Sleep(200);
             }
