@@ -280,6 +280,14 @@ namespace Power_Control
             {
                 Envia_Importacao();
             }
+            else if (codigo == 60)
+            {
+                // 0x3C: apaga os eventos da USCC.
+                if (Troca(new byte[65], 60, new byte[65]))
+                {
+                    Var_Global.InOUTcontrol = 0;
+                }
+            }
         }
 
         /// <summary>
@@ -360,8 +368,10 @@ namespace Power_Control
         }
 
         /// <summary>
-        /// 58: um pedaço de QTD_bytes por tick: OUT [2..4] endereço, [5] quantidade; IN [6..]
-        /// dados. No fim copia para os buffers do endereço; depois dos cartões AccessWindow = true.
+        /// 58: um pedaço de QTD_bytes por tick (dez nas memórias grandes, eventos e data log): OUT
+        /// [2..4] endereço, [5] quantidade; IN [6..] dados. No fim copia para os buffers do
+        /// endereço; depois dos cartões AccessWindow = true. Os eventos param no primeiro registro
+        /// sem data (qtde_bytes_eventos = bytes dos eventos lidos).
         /// </summary>
         private void Le_Memoria()
         {
@@ -374,7 +384,21 @@ namespace Power_Control
             if (Memoria == null)
             {
                 Memoria = new byte[destinos.Sum(d => d.Length)];
+                if (destinos[0] == Var_Global.Eventos)
+                {
+                    Var_Global.eventos_started = 1;
+                    Var_Global.qtde_bytes_eventos = 0;
+                }
             }
+            bool grande = (destinos[0] == Var_Global.Eventos) || (destinos[0] == Var_Global.Dat_Log_Max_Min);
+            for (int n = grande ? 10 : 1; (n > 0) && (Memoria != null); n--)
+            {
+                Le_Pedaco(destinos);
+            }
+        }
+
+        private void Le_Pedaco(byte[][] destinos)
+        {
             int qtd = Math.Min(Math.Min(Var_Global.QTD_bytes, 58), Memoria.Length - Pos_Memoria);
             int endereco = Endereco() + Pos_Memoria;
             byte[] saida = new byte[65];
@@ -392,6 +416,14 @@ namespace Power_Control
             if (destinos[0] == Var_Global.Eventos)
             {
                 Var_Global.Posi_Event = Pos_Memoria;
+                while ((Var_Global.qtde_bytes_eventos + 5 <= Pos_Memoria) && !Fim_Eventos(Memoria, Var_Global.qtde_bytes_eventos))
+                {
+                    Var_Global.qtde_bytes_eventos += 5;
+                }
+                if (Var_Global.qtde_bytes_eventos + 5 <= Pos_Memoria)
+                {
+                    Pos_Memoria = Memoria.Length;
+                }
             }
             if (Pos_Memoria >= Memoria.Length)
             {
@@ -406,8 +438,24 @@ namespace Power_Control
                     Var_Global.AccessWindow = true;
                 }
                 Memoria = null;
+                Var_Global.eventos_started = 0;
                 Var_Global.InOUTcontrol = 0;
             }
+        }
+
+        /// <summary>
+        /// Registro de evento (5 bytes: data compactada em 4, código) que fecha a lista: data toda
+        /// em 0 ou toda em 0xFF.
+        /// </summary>
+        private static bool Fim_Eventos(byte[] memoria, int pos)
+        {
+            bool zeros = true, uns = true;
+            for (int i = pos; i < pos + 4; i++)
+            {
+                zeros = zeros && (memoria[i] == 0);
+                uns = uns && (memoria[i] == 0xFF);
+            }
+            return zeros || uns;
         }
 
         /// <summary>

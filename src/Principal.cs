@@ -26,12 +26,16 @@ namespace Power_Control
             Item(config, "Data e Hora", () => new Config_Dat_hor());
             Item(config, "Log do Sistema", () => new Log_sistema());
             Item(config, "Informações do Sistema", () => new Info_sist());
+            Acao(config, "Exportar Configuração", Exporta_Config);
+            Acao(config, "Importar Configuração", Importa_Config);
             ToolStripMenuItem status = Menu("Status");
             Item(status, "Alarmes", () => new Stat_alarmes());
             Item(status, "Baterias", () => new Stat_bat());
             ToolStripMenuItem historico = Menu("Históricos");
             Item(historico, "Temperatura de Bateria", () => new Log_temp_bat());
             Item(historico, "Resultados de Teste de Bateria", () => new Resul_Tes_bat());
+            Item(historico, "Eventos", () => new Hist_eventos());
+            Item(historico, "Data Log", () => new Hist_data_log());
             ToolStripMenuItem testes = Menu("Testes");
             Item(testes, "Shutdown URs", () => new Shutdown_Urs());
             Item(testes, "Sistema", () => new Teste_sist());
@@ -39,6 +43,7 @@ namespace Power_Control
             Item(testes, "LEDs", () => new Teste_leds());
             ToolStripMenuItem senha = Menu("Senha");
             Item(senha, "Login", () => new Senha());
+            Acao(senha, "Log Off", Log_Off);
         }
 
         private ToolStripMenuItem Menu(string texto)

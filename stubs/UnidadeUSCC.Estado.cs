@@ -43,7 +43,7 @@ namespace Power_Control.Simulador
 
         /// <summary>
         /// The unit's memory map: two battery tables, two test results with their logs, two
-        /// cards per lock, the site record and three temperature bands.
+        /// cards per lock, the site record, three temperature bands, events and the data log.
         /// </summary>
         private void Memoria_Inicial()
         {
@@ -74,6 +74,7 @@ namespace Power_Control.Simulador
             }
             Hex(Memoria, "01 8A 19 02 19 23 04 23 32", 0x3E00);
             Hex(Memoria, "00 11 1C 00 08 70 00 00 78", 0x3E30);
+            Eventos_Iniciais();
         }
 
         // Alarm bytes of the measure block that the unit raises itself ([9], [10], [11], [12]
@@ -84,7 +85,7 @@ namespace Power_Control.Simulador
         /// Measure block (0x00), from the unit's state and the PC's command bytes: output voltage
         /// from the float voltage (2 V lower while a battery test runs), charge while Cmd_PC bit 6
         /// is set, battery test while bit 3 is set, relays following ReleTest1_8 / ReleTest9 bit 0
-        /// while ReleTest9 bit 1 (relay test) is set.
+        /// while ReleTest9 bit 1 (relay test) is set. An alarm that comes up is an event.
         /// </summary>
         private void Medidas(byte[] r)
         {
@@ -116,6 +117,7 @@ namespace Power_Control.Simulador
                 r[37] = ReleTest1_8;
                 r[40] = Convert.ToByte((ReleTest9 & 0x01) << 7);
             }
+            Anota_Alarmes(r);
         }
 
         /// <summary>

@@ -59,15 +59,19 @@ namespace Power_Control.Testes
             if ((Janela != null) && Janela.IsHandleCreated)
             {
                 Principal janela = Janela;
-                Janela = null;
                 janela.Invoke(new Action(() =>
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != janela).Reverse().ToArray())
                     {
+                        f.Enabled = true;
                         f.Close();
                     }
-                    janela.Close();
                 }));
+                // The main window closes only once the modal loops of its forms have ended (Mono
+                // ignores Close on a disabled form).
+                Espera(() => Abertas().Length == 1);
+                Janela = null;
+                janela.Invoke(new Action(() => janela.Close()));
                 Thread.Sleep(200);
             }
         }
