@@ -157,6 +157,7 @@ namespace Power_Control.Testes
             Programa.Menu("Configuração", "Retificadores");
             Config_UR ur = Programa.Tela<Config_UR>();
             Assert.Equal(54.0m, Programa.Na_UI(() => Programa.Controle<NumericUpDown>(ur, "numericUpDownTens_flut").Value));
+            File.Delete(caminho);
         }
 
         [Fact]
@@ -174,6 +175,8 @@ namespace Power_Control.Testes
             Programa.Espera(() => Var_Global.InOUTcontrol == 0 && Var_Global.Cod_Uscc == 0x19);
             Importa(caminho);
             Assert.Equal(Func_msg.Msg_Err_Txt_comp(0), Programa.Mensagem());
+            File.Delete(caminho);
+            File.Delete(ruim);
         }
 
         [Fact]

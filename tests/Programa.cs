@@ -51,7 +51,10 @@ namespace Power_Control.Testes
             Unidade = com_unidade ? new UnidadeUSCC() : null;
             UnidadeUSCC.Atual = Unidade;
             Pedido.Set();
-            Espera(() => (Janela != null) && Janela.IsHandleCreated && Janela.Visible && Abertas().Length == 1, 20000);
+            // The loading is over once Principal_Shown has written the unit's label (before that
+            // Carregando may not have opened yet).
+            Espera(() => (Janela != null) && Janela.IsHandleCreated && Janela.Visible && Abertas().Length == 1
+                && Na_UI(() => Janela.Controls.Find("labelUscc", false).First().Text != ""), 20000);
         }
 
         private static void Fecha()
@@ -59,17 +62,19 @@ namespace Power_Control.Testes
             if ((Janela != null) && Janela.IsHandleCreated)
             {
                 Principal janela = Janela;
+                Form[] filhas = null;
                 janela.Invoke(new Action(() =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != janela).Reverse().ToArray())
+                    filhas = Application.OpenForms.Cast<Form>().Where(f => f != janela).Reverse().ToArray();
+                    foreach (Form f in filhas)
                     {
                         f.Enabled = true;
                         f.Close();
                     }
                 }));
                 // The main window closes only once the modal loops of its forms have ended (Mono
-                // ignores Close on a disabled form).
-                Espera(() => Abertas().Length == 1);
+                // ignores Close on a disabled form, and a modal loop would swallow the main one's).
+                Espera(() => Na_UI(() => filhas.All(f => !f.Modal)));
                 Janela = null;
                 janela.Invoke(new Action(() => janela.Close()));
                 Thread.Sleep(200);
