@@ -1,3 +1,4 @@
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,8 +9,55 @@ namespace Power_Control.Testes
         [Fact]
         public void Login_com_a_senha_da_unidade()
         {
-            Programa.Inicia();
+            Auxiliar.Inicia();
             Programa.Login("1234");
+            Assert.True(Var_Global.Senha_OK);
+        }
+
+        private static Senha Abre()
+        {
+            Programa.Menu("Senha", "Login");
+            Senha tela = Programa.Tela<Senha>();
+            Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<TextBox>(tela, "textBoxSenha").Enabled));
+            return tela;
+        }
+
+        [Fact]
+        public void Senha_errada_nao_entra()
+        {
+            Auxiliar.Inicia();
+            Senha tela = Abre();
+            Programa.Na_UI(() => Programa.Controle<TextBox>(tela, "textBoxSenha").Text = "9999");
+            Programa.Clica(tela, "buttonLog_on");
+            Assert.Equal(Func_msg.Msg_Log_on_senha(0), Programa.Mensagem());
+            Assert.False(Var_Global.Senha_OK);
+            Auxiliar.Fecha(tela);
+        }
+
+        private static string Altera(Senha tela, string atual, string nova)
+        {
+            Programa.Clica(tela, "buttonAlt_senha");
+            Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<TextBox>(tela, "textBoxN_senha").Visible));
+            Programa.Na_UI(() =>
+            {
+                Programa.Controle<TextBox>(tela, "textBoxSenha").Text = atual;
+                Programa.Controle<TextBox>(tela, "textBoxN_senha").Text = nova;
+            });
+            Programa.Clica(tela, "buttonAlt_senha");
+            return Programa.Mensagem();
+        }
+
+        [Fact]
+        public void Troca_de_senha_fica_na_unidade_e_senha_curta_e_recusada()
+        {
+            Auxiliar.Inicia();
+            Senha tela = Abre();
+            Assert.Equal(Func_msg.Msg_Log_Alt_senha(0), Altera(tela, "1234", "56"));
+            Programa.Clica(tela, "buttonLog_on");
+            Assert.Equal(Func_msg.Msg_Log_Alt_senha_ok(0), Altera(tela, "1234", "5678"));
+            Programa.Espera(() => Var_Global.InOUTcontrol == 0);
+            Assert.Equal("5678", Encoding.ASCII.GetString(Programa.Unidade.ConfigUS, 34, 4));
+            Programa.Login("5678");
             Assert.True(Var_Global.Senha_OK);
         }
     }

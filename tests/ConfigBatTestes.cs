@@ -1,0 +1,88 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Power_Control.Testes
+{
+    /// <summary>
+    /// Config_bat (all tabs) and the battery table it opens, Tabela_bat, against the simulated
+    /// unit.
+    /// </summary>
+    public class ConfigBatTestes
+    {
+        private static void Valor(Form tela, string nome, decimal valor)
+        {
+            NumericUpDown n = Programa.Controle<NumericUpDown>(tela, nome);
+            Programa.Na_UI(() => n.Value = valor);
+        }
+
+        private static decimal Valor(Form tela, string nome)
+        {
+            NumericUpDown n = Programa.Controle<NumericUpDown>(tela, nome);
+            return Programa.Na_UI(() => n.Value);
+        }
+
+        private static Config_bat Abre()
+        {
+            Auxiliar.Inicia();
+            Programa.Login();
+            Programa.Menu("Configuração", "Baterias");
+            Config_bat tela = Programa.Tela<Config_bat>();
+            Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<Button>(tela, "buttonApl_tudo").Enabled));
+            return tela;
+        }
+
+        [Fact]
+        public void Baterias_carrega_todas_as_abas_e_aplica_tudo()
+        {
+            Config_bat tela = Abre();
+            Assert.Equal(42.0m, Valor(tela, "numericUpDownTens_desc_1"));
+            Assert.Equal(47.0m, Valor(tela, "numericUpDownTens_ret2"));
+            Assert.Equal(200m, Valor(tela, "numericUpDownCap_banc"));
+            Assert.Equal(50m, Valor(tela, "numericUpDownCor_lim_ger"));
+            Assert.Equal(56.4m, Valor(tela, "numericUpDownTens_max_ct"));
+            Assert.Equal(-46.0m, Valor(tela, "numericUpDownTen_Final"));
+            Assert.Equal(180m, Valor(tela, "numericUpDownDura_Max"));
+            Assert.Equal(3.0m, Valor(tela, "numericUpDownAlr_del_alt"));
+            Assert.Equal(10m, Valor(tela, "numericUpDownDelta_cor"));
+            Assert.Equal(1m, Valor(tela, "numericUpDownQtd_Shunt"));
+            Valor(tela, "numericUpDownTens_desc_1", 41.5m);
+            Valor(tela, "numericUpDownCap_banc", 300m);
+            Valor(tela, "numericUpDownDura_Max", 300m);
+            Valor(tela, "numericUpDownTen_Final", -48.0m);
+            Programa.Clica(tela, "buttonApl_tudo");
+            Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
+            Programa.Espera(() => Var_Global.InOUTcontrol == 0);
+            byte[] bat = Programa.Unidade.ConfigBat;
+            Assert.Equal(415, (bat[15] * 256) + bat[16]);
+            Assert.Equal(300, (bat[8] * 256) + bat[9]);
+            Assert.Equal(299, ((bat[33] >> 5) * 256) + bat[40]);
+            Assert.Equal(480, ((bat[38] & 3) * 256) + bat[39]);
+            Assert.Equal(0x70, bat[7]);
+            Assert.Equal(0x01, bat[22]);
+            Auxiliar.Fecha(tela);
+        }
+
+        [Fact]
+        public void Baterias_recusa_religamento_CT_e_simetria_fora_de_ordem_sem_enviar()
+        {
+            Config_bat tela = Abre();
+            byte[] antes = (byte[])Programa.Unidade.ConfigBat.Clone();
+            Valor(tela, "numericUpDownTens_ret1", 42.0m);
+            Programa.Clica(tela, "buttonApl_tudo");
+            Assert.Equal(Func_msg.Msg_LVD(0), Programa.Mensagem());
+            Valor(tela, "numericUpDownTens_ret1", 48.0m);
+            Valor(tela, "numericUpDownTens_min_ct", 54.0m);
+            Valor(tela, "numericUpDownTens_max_ct", 54.0m);
+            Programa.Clica(tela, "buttonApl_tudo");
+            Assert.Equal(Func_msg.Msg_Vl_CT(0), Programa.Mensagem());
+            Valor(tela, "numericUpDownTens_max_ct", 56.4m);
+            Valor(tela, "numericUpDownAlr_del_alt", 1.0m);
+            Programa.Clica(tela, "buttonApl_tudo");
+            Assert.Equal(Func_msg.Msg_Vl_Del_sime(0), Programa.Mensagem());
+            Assert.Equal(0, Var_Global.InOUTcontrol);
+            Assert.Equal(antes, Programa.Unidade.ConfigBat);
+            Auxiliar.Fecha(tela);
+        }
+    }
+}

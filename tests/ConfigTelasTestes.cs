@@ -1,0 +1,129 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Power_Control.Testes
+{
+    /// <summary>
+    /// Config_Dat_hor, Config_UR, Config_geral and Log_sistema run from the main window against
+    /// the simulated unit.
+    /// </summary>
+    public class ConfigTelasTestes
+    {
+        private static void Valor(Form tela, string nome, decimal valor)
+        {
+            NumericUpDown n = Programa.Controle<NumericUpDown>(tela, nome);
+            Programa.Na_UI(() => n.Value = valor);
+        }
+
+        private static decimal Valor(Form tela, string nome)
+        {
+            NumericUpDown n = Programa.Controle<NumericUpDown>(tela, nome);
+            return Programa.Na_UI(() => n.Value);
+        }
+
+        [Fact]
+        public void Data_e_hora_mostra_o_relogio_da_unidade_e_o_acerta_pelo_seletor()
+        {
+            Auxiliar.Inicia();
+            Programa.Unidade.Relogio = new DateTime(2030, 5, 3, 7, 8, 0);
+            Programa.Login();
+            Programa.Menu("Configuração", "Data e Hora");
+            Config_Dat_hor tela = Programa.Tela<Config_Dat_hor>();
+            TextBox relogio = Programa.Controle<TextBox>(tela, "textBoxDat_hor_us");
+            Programa.Espera(() => Programa.Na_UI(() => relogio.Text) != "");
+            Assert.Equal("03/05/2030     07:08", Programa.Na_UI(() => relogio.Text));
+            DateTimePicker seletor = Programa.Controle<DateTimePicker>(tela, "dateTimePicker_PC");
+            Programa.Espera(() => Programa.Na_UI(() => seletor.Enabled));
+            Programa.Na_UI(() => seletor.Value = new DateTime(2031, 12, 24, 22, 45, 0));
+            Programa.Clica(tela, "buttonConf_Dat");
+            Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
+            Programa.Espera(() => Var_Global.InOUTcontrol == 0);
+            Assert.Equal("24/12/2031 22:45", Programa.Unidade.Relogio.ToString("dd/MM/yyyy HH:mm"));
+            Auxiliar.Fecha(tela);
+        }
+
+        [Fact]
+        public void Retificadores_carrega_aplica_e_mostra_de_novo_ao_reabrir()
+        {
+            Auxiliar.Inicia();
+            Programa.Login();
+            Programa.Menu("Configuração", "Retificadores");
+            Config_UR tela = Programa.Tela<Config_UR>();
+            Assert.Equal(54.0m, Valor(tela, "numericUpDownTens_flut"));
+            Assert.Equal(6m, Valor(tela, "numericUpDownQtd_urs"));
+            Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<Button>(tela, "buttonApl_retif").Enabled));
+            Valor(tela, "numericUpDownTens_flut", 53.5m);
+            Valor(tela, "numericUpDownQtd_urs", 9m);
+            Programa.Clica(tela, "buttonApl_retif");
+            Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
+            Programa.Espera(() => Var_Global.InOUTcontrol == 0);
+            Assert.Equal(535, (Programa.Unidade.ConfigUS[3] * 256) + Programa.Unidade.ConfigUS[4]);
+            Assert.Equal(9, Programa.Unidade.ConfigUS[11]);
+            Auxiliar.Fecha(tela);
+            Programa.Menu("Configuração", "Retificadores");
+            tela = Programa.Tela<Config_UR>();
+            Assert.Equal(53.5m, Valor(tela, "numericUpDownTens_flut"));
+            Assert.Equal(9m, Valor(tela, "numericUpDownQtd_urs"));
+            Auxiliar.Fecha(tela);
+        }
+    
+        [Fact]
+        public void Geral_carrega_aplica_e_recusa_flutuacao_alta_nao_acima_da_baixa()
+        {
+            Auxiliar.Inicia();
+            Programa.Login();
+            Programa.Menu("Configuração", "Geral");
+            Config_geral tela = Programa.Tela<Config_geral>();
+            Assert.Equal(-58.0m, Valor(tela, "numericUpDownSobr_ten_cc"));
+            Assert.Equal(176m, Valor(tela, "numericUpDownSub_entr"));
+            Assert.Equal(56.0m, Valor(tela, "numericUpDownFlut_ano_alt"));
+            Assert.Equal(-46.0m, Valor(tela, "numericUpDownBt_Desc"));
+            Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<Button>(tela, "buttonApl_geral").Enabled));
+            Valor(tela, "numericUpDownSub_entr", 180m);
+            Valor(tela, "numericUpDownSobr_ten_cc", -55.5m);
+            Valor(tela, "numericUpDownFlut_ano_alt", 57.2m);
+            Programa.Clica(tela, "buttonApl_geral");
+            Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
+            Programa.Espera(() => Var_Global.InOUTcontrol == 0);
+            byte[] us = Programa.Unidade.ConfigUS;
+            byte[] bat = Programa.Unidade.ConfigBat;
+            Assert.Equal(180, us[22]);
+            Assert.Equal(555, ((us[9] & 3) * 256) + us[10]);
+            Assert.Equal(0x80 | 2, bat[52]);
+            Assert.Equal(572 - 512, bat[53]);
+            Valor(tela, "numericUpDownSub_entr", 190m);
+            Valor(tela, "numericUpDownFlut_ano_alt", 50.0m);
+            Programa.Clica(tela, "buttonApl_geral");
+            Assert.Equal(Func_msg.Msg_Flut_anor(0), Programa.Mensagem());
+            Assert.Equal(0, Var_Global.InOUTcontrol);
+            Assert.Equal(180, us[22]);
+            Auxiliar.Fecha(tela);
+        }
+    
+        [Fact]
+        public void Log_do_sistema_carrega_e_aplica_os_dois_logs_e_a_amostra()
+        {
+            Auxiliar.Inicia();
+            Programa.Login();
+            Programa.Menu("Configuração", "Log do Sistema");
+            Log_sistema tela = Programa.Tela<Log_sistema>();
+            CheckBox temp_bat = Programa.Controle<CheckBox>(tela, "checkBoxHab_log_temp_bat");
+            CheckBox dat_log = Programa.Controle<CheckBox>(tela, "checkBoxHab_dat_log");
+            ComboBox amostra = Programa.Controle<ComboBox>(tela, "comboBoxAmos_dat_log");
+            Assert.True(Programa.Na_UI(() => temp_bat.Checked && dat_log.Checked && (amostra.SelectedIndex == 0)));
+            Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<Button>(tela, "buttonApl_Log").Enabled));
+            Programa.Na_UI(() =>
+            {
+                temp_bat.Checked = false;
+                amostra.SelectedIndex = 1;
+            });
+            Programa.Clica(tela, "buttonApl_Log");
+            Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
+            Programa.Espera(() => Var_Global.InOUTcontrol == 0);
+            Assert.Equal(0x60, Programa.Unidade.ConfigUS[26]);
+            Assert.Equal(0x60, Programa.Unidade.ConfigBat[7]);
+            Auxiliar.Fecha(tela);
+        }
+    }
+}
