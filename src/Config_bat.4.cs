@@ -1126,7 +1126,7 @@ namespace Power_Control
             this.panelpanelTest_Bat2.Name = "panelpanelTest_Bat2";
             this.panelpanelTest_Bat2.Size = new global::System.Drawing.Size(473, 127);
             this.panelpanelTest_Bat2.TabIndex = 45;
-            this.panelpanelTest_Bat2.Visible = false;
+            this.panelpanelTest_Bat2.Visible = true;
             this.buttonEdit_Tb_Bat.BackColor = global::System.Drawing.Color.LightSkyBlue;
             this.buttonEdit_Tb_Bat.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.buttonEdit_Tb_Bat.Location = new global::System.Drawing.Point(3, 89);

@@ -961,10 +961,10 @@ private IContainer components;
 						{
 							int num = 0;
 							// From byte 18, reads one minutes word every 4 bytes; num skips the
-							// other 3 bytes of each entry. At the first zero word, i + 1 is split
-							// into full 58-byte blocks and a remainder. Example: 3 rows put the
-							// terminator at 30, so i + 1 = 31 gives 0 blocks and a last send of 31
-							// bytes.
+							// other 3 bytes of each entry. At the first zero word, i + 2 (up to its
+							// second byte) is split into full 58-byte blocks and a remainder.
+							// Example: 3 rows put the terminator at 30, so i + 2 = 32 gives 0
+							// blocks and a last send of 32 bytes.
 							for (int i = 0; i < Var_Global.OUTreportConfigEEPROM.Length; i++)
 							{
 								if (i >= 18)
@@ -975,8 +975,8 @@ private IContainer components;
 										num = 3;
 										if (num2 == 0)
 										{
-											Var_Global.Qtd_Env_EEPROM = Convert.ToInt16(Convert.ToInt16(i + 1) / 58);
-											Var_Global.Qtd_Ult_Env_EEPROM = Convert.ToInt16((i + 1) % 58);
+											Var_Global.Qtd_Env_EEPROM = Convert.ToInt16(Convert.ToInt16(i + 2) / 58);
+											Var_Global.Qtd_Ult_Env_EEPROM = Convert.ToInt16((i + 2) % 58);
 											// Setting i to the length ends the scan at the first
 											// terminator.
 											i = Var_Global.OUTreportConfigEEPROM.Length;
@@ -1470,8 +1470,8 @@ private IContainer components;
 										num = 3;
 										if (num2 == 0)
 										{
-											Var_Global.Qtd_Env_EEPROM = Convert.ToInt16(Convert.ToInt16(i + 1) / 58);
-											Var_Global.Qtd_Ult_Env_EEPROM = Convert.ToInt16((i + 1) % 58);
+											Var_Global.Qtd_Env_EEPROM = Convert.ToInt16(Convert.ToInt16(i + 2) / 58);
+											Var_Global.Qtd_Ult_Env_EEPROM = Convert.ToInt16((i + 2) % 58);
 											i = Var_Global.OUTreportConfigEEPROM.Length;
 										}
 									}

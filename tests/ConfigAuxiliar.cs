@@ -35,14 +35,32 @@ namespace Power_Control.Testes
         }
 
         /// <summary>
-        /// Closes a form and waits until its modal loop has ended (the owner enabled again).
+        /// Closes a form and waits until its modal loop has ended (the form below enabled again).
         /// </summary>
         public static void Fecha(Form tela)
         {
             Programa.Na_UI(() => tela.Close());
             Programa.Espera(() => !Programa.Abertas().Contains(tela));
-            Programa.Espera(() => Programa.Na_UI(() => Programa.Abertas().All(f => f.Enabled || f == tela)));
+            Programa.Espera(() => Programa.Na_UI(() => Programa.Abertas().Last().Enabled));
             Thread.Sleep(200);
+        }
+    
+        /// <summary>
+        /// Answers the program's open or save file dialog (under Mono a form in OpenForms):
+        /// types the path in its file-name box and clicks its Open / Save button.
+        /// </summary>
+        public static void Arquivo(string caminho)
+        {
+            Form dialogo = null;
+            Programa.Espera(() => (dialogo = Programa.Abertas().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null);
+            Thread.Sleep(200);
+            Programa.Na_UI(() =>
+            {
+                ComboBox nome = dialogo.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("(*."));
+                nome.Text = caminho;
+                dialogo.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            });
+            Programa.Espera(() => !Programa.Abertas().Contains(dialogo));
         }
     }
 }

@@ -1,4 +1,8 @@
 using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -83,6 +87,76 @@ namespace Power_Control.Testes
             Assert.Equal(0, Var_Global.InOUTcontrol);
             Assert.Equal(antes, Programa.Unidade.ConfigBat);
             Auxiliar.Fecha(tela);
+        }
+    
+        /// <summary>
+        /// Opens Tabela_bat as a user does: Config_bat, test type "Completo", Teste tab, table
+        /// button. The UI thread runs in pt-BR (decimal comma), as the program's users do.
+        /// </summary>
+        private static Tabela_bat Abre_Tabela()
+        {
+            Config_bat config = Abre();
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("pt-BR");
+            Programa.Na_UI(() => Programa.Controle<ComboBox>(config, "comboBoxTp_tes_bat").SelectedIndex = 1);
+            Aba(config, "tabControlBat", 4);
+            Programa.Clica(config, "buttonEdit_Tb_Bat");
+            return Programa.Tela<Tabela_bat>();
+        }
+
+        private static void Aba(Form tela, string abas, int indice)
+        {
+            TabControl controle = Programa.Controle<TabControl>(tela, abas);
+            Programa.Na_UI(() => controle.SelectedIndex = indice);
+        }
+
+        private static string Linhas(Form tela, string grade)
+        {
+            DataGridView g = Programa.Controle<DataGridView>(tela, grade);
+            return Programa.Na_UI(() => string.Join(";", g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + "/" + r.Cells[2].Value)));
+        }
+
+        private static void Celula(Form tela, int linha, int coluna, string valor)
+        {
+            DataGridView g = Programa.Controle<DataGridView>(tela, "dataGridViewTab_Bat_Conf");
+            Programa.Na_UI(() => g.Rows[linha].Cells[coluna].Value = valor);
+        }
+
+        private static void Fecha_Tudo()
+        {
+            CultureInfo.DefaultThreadCurrentCulture = null;
+            Auxiliar.Inicia();
+        }
+
+        [Fact]
+        public void Tabela_carrega_as_duas_confere_faixas_e_grava_a_configuravel()
+        {
+            Tabela_bat tela = Abre_Tabela();
+            Assert.Equal("10/120;30/62;60/38;120/22;180/16;300/10,5;480/7;600/5,8", Linhas(tela, "dataGridViewTab_Bat_Pad"));
+            Assert.Equal("30/90;60/55;180/24;300/16", Linhas(tela, "dataGridViewTab_Bat_Conf"));
+            Aba(tela, "tabControlTab_Bat", 1);
+            Celula(tela, 0, 1, "20000");
+            Programa.Clica(tela, "buttonApl_Config_Tab");
+            Assert.Equal(Func_msg.Msg_Temp_Tab_Bat(0), Programa.Mensagem());
+            Assert.Equal(Func_msg.Msg_Valor_Branco(0), Programa.Mensagem());
+            Assert.Equal(Func_msg.Msg_Tab_Erro(0), Programa.Mensagem());
+            Celula(tela, 0, 1, "45");
+            Celula(tela, 1, 2, "6600");
+            Programa.Clica(tela, "buttonApl_Config_Tab");
+            Assert.Equal(Func_msg.Msg_Corr_Tab_Bat(0), Programa.Mensagem());
+            Assert.Equal(Func_msg.Msg_Valor_Branco(0), Programa.Mensagem());
+            Assert.Equal(Func_msg.Msg_Tab_Erro(0), Programa.Mensagem());
+            Celula(tela, 1, 2, "12,5");
+            DataGridView g = Programa.Controle<DataGridView>(tela, "dataGridViewTab_Bat_Conf");
+            Programa.Na_UI(() => g.Rows.RemoveAt(3));
+            Programa.Clica(tela, "buttonApl_Config_Tab");
+            Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
+            byte[] m = Programa.Unidade.Memoria;
+            Assert.Equal("00 2D 03 84 00 3C 00 7D 00 B4 00 F0 00 00", BitConverter.ToString(m, 0x3512, 14).Replace('-', ' '));
+            Auxiliar.Fecha(tela);
+            Programa.Clica(Programa.Tela<Config_bat>(false), "buttonEdit_Tb_Bat");
+            tela = Programa.Tela<Tabela_bat>();
+            Assert.Equal("45/90;60/12,5;180/24", Linhas(tela, "dataGridViewTab_Bat_Conf"));
+            Fecha_Tudo();
         }
     }
 }
