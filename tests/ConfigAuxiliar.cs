@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -21,17 +22,11 @@ namespace Power_Control.Testes
             {
                 Fecha(aberta);
             }
-            try { Programa.Inicia(); }
-            catch (TimeoutException)
-            {
-                Principal j = Programa.Janela;
-                string estado = (j == null) ? "sem janela" : ("handle " + j.IsHandleCreated + " visivel " + j.Visible);
-                if ((j != null) && j.IsHandleCreated)
-                {
-                    estado += " abertas " + string.Join(",", Programa.Abertas().Select(f => f.GetType().Name + ":" + f.Visible));
-                }
-                throw new Exception(estado + " InOUTcontrol " + Var_Global.InOUTcontrol + " Erro " + Var_Global.ErroLoad);
-            }
+            Programa.Inicia();
+            // Principal sets InOUTcontrol = 0 just after Carregando's modal loop ends: wait for
+            // it, or a form opened now would have its first job overwritten.
+            FieldInfo carga = typeof(Principal).GetField("Carga_Inicial", BindingFlags.NonPublic | BindingFlags.Instance);
+            Programa.Espera(() => !Programa.Na_UI(() => (bool)carga.GetValue(Programa.Janela)));
         }
 
         /// <summary>
@@ -39,12 +34,13 @@ namespace Power_Control.Testes
         /// </summary>
         public static void Fecha(Form tela)
         {
+            Programa.Espera(() => Programa.Na_UI(() => tela.Enabled));
             Programa.Na_UI(() => tela.Close());
             Programa.Espera(() => !Programa.Abertas().Contains(tela));
             Programa.Espera(() => Programa.Na_UI(() => Programa.Abertas().Last().Enabled));
             Thread.Sleep(200);
         }
-    
+
         /// <summary>
         /// Answers the program's open or save file dialog (under Mono a form in OpenForms):
         /// types the path in its file-name box and clicks its Open / Save button.

@@ -93,9 +93,13 @@ namespace Power_Control.Testes
         /// Opens Tabela_bat as a user does: Config_bat, test type "Completo", Teste tab, table
         /// button. The UI thread runs in pt-BR (decimal comma), as the program's users do.
         /// </summary>
-        private static Tabela_bat Abre_Tabela()
+        private static Tabela_bat Abre_Tabela(bool padrao_apagada = false)
         {
             Config_bat config = Abre();
+            for (int i = 0; padrao_apagada && (i < 0x100); i++)
+            {
+                Programa.Unidade.Memoria[0x3400 + i] = 0xFF;
+            }
             CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("pt-BR");
             Programa.Na_UI(() => Programa.Controle<ComboBox>(config, "comboBoxTp_tes_bat").SelectedIndex = 1);
             Aba(config, "tabControlBat", 4);
@@ -156,6 +160,35 @@ namespace Power_Control.Testes
             Programa.Clica(Programa.Tela<Config_bat>(false), "buttonEdit_Tb_Bat");
             tela = Programa.Tela<Tabela_bat>();
             Assert.Equal("45/90;60/12,5;180/24", Linhas(tela, "dataGridViewTab_Bat_Conf"));
+            Fecha_Tudo();
+        }
+    
+        [Fact]
+        public void Tabela_exporta_importa_e_grava_a_padrao_quando_a_da_unidade_esta_apagada()
+        {
+            string arquivo = Path.Combine(Path.GetTempPath(), "tabela_" + Guid.NewGuid().ToString("N") + ".txt");
+            Tabela_bat tela = Abre_Tabela(padrao_apagada: true);
+            Assert.Equal(58, Programa.Na_UI(() => Programa.Controle<DataGridView>(tela, "dataGridViewTab_Bat_Pad").RowCount));
+            Aba(tela, "tabControlTab_Bat", 1);
+            Programa.Clica(tela, "buttonExport_tab");
+            Auxiliar.Arquivo(arquivo);
+            Assert.Equal(Func_msg.Msg_Exp_Arq_PC(0), Programa.Mensagem());
+            Programa.Na_UI(() => Programa.Controle<DataGridView>(tela, "dataGridViewTab_Bat_Conf").Rows.RemoveAt(0));
+            Programa.Clica(tela, "buttonImport_Tab");
+            Auxiliar.Arquivo(arquivo);
+            Assert.Equal(Func_msg.Msg_Tab_Carr(0), Programa.Mensagem());
+            Assert.Equal("30/90;60/55;180/24;300/16", Linhas(tela, "dataGridViewTab_Bat_Conf"));
+            Aba(tela, "tabControlTab_Bat", 0);
+            Programa.Clica(tela, "buttonImport_Tab_melvenia");
+            Auxiliar.Arquivo(arquivo);
+            Assert.Equal(Func_msg.Msg_Tab_Carr(0), Programa.Mensagem());
+            Assert.Equal("30/90;60/55;180/24;300/16", Linhas(tela, "dataGridViewTab_Bat_Pad"));
+            Programa.Clica(tela, "buttonApl_Tab_Melvenia");
+            Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
+            byte[] m = Programa.Unidade.Memoria;
+            Assert.Equal("CONFIG 48V 150Ah", System.Text.Encoding.ASCII.GetString(m, 0x3400, 16));
+            Assert.Equal("00 1E 03 84 00 3C 02 26 00 B4 00 F0 01 2C 00 A0 00 00", BitConverter.ToString(m, 0x3412, 18).Replace('-', ' '));
+            File.Delete(arquivo);
             Fecha_Tudo();
         }
     }
