@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -151,7 +152,9 @@ namespace Power_Control.Testes
             Assert.Equal(Func_msg.Msg_Tab_Erro(0), Programa.Mensagem());
             Celula(tela, 1, 2, "12,5");
             DataGridView g = Programa.Controle<DataGridView>(tela, "dataGridViewTab_Bat_Conf");
-            Programa.Na_UI(() => g.Rows.RemoveAt(3));
+            MethodInfo clique = typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            Programa.Na_UI(() => clique.Invoke(g, new object[] { new DataGridViewCellEventArgs(1, 3) }));
+            Programa.Clica(tela, "buttonRem_linha");
             Programa.Clica(tela, "buttonApl_Config_Tab");
             Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
             byte[] m = Programa.Unidade.Memoria;
