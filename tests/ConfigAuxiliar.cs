@@ -36,6 +36,14 @@ namespace Power_Control.Testes
         {
             Programa.Espera(() => Programa.Na_UI(() => tela.Enabled));
             Programa.Na_UI(() => tela.Close());
+            Fechou(tela);
+        }
+
+        /// <summary>
+        /// Waits until a form that closes itself has gone and its modal loop has ended.
+        /// </summary>
+        public static void Fechou(Form tela)
+        {
             Programa.Espera(() => !Programa.Abertas().Contains(tela));
             Programa.Espera(() => Programa.Na_UI(() => Programa.Abertas().Last().Enabled));
             Thread.Sleep(200);

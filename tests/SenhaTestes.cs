@@ -55,6 +55,7 @@ namespace Power_Control.Testes
             Assert.Equal(Func_msg.Msg_Log_Alt_senha(0), Altera(tela, "1234", "56"));
             Programa.Clica(tela, "buttonLog_on");
             Assert.Equal(Func_msg.Msg_Log_Alt_senha_ok(0), Altera(tela, "1234", "5678"));
+            Auxiliar.Fechou(tela);
             Programa.Espera(() => Var_Global.InOUTcontrol == 0);
             Assert.Equal("5678", Encoding.ASCII.GetString(Programa.Unidade.ConfigUS, 34, 4));
             Programa.Login("5678");
