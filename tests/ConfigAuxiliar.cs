@@ -66,5 +66,17 @@ namespace Power_Control.Testes
             });
             Programa.Espera(() => !Programa.Abertas().Contains(dialogo));
         }
+    
+        public static void Valor(Form tela, string nome, decimal valor)
+        {
+            NumericUpDown n = Programa.Controle<NumericUpDown>(tela, nome);
+            Programa.Na_UI(() => n.Value = valor);
+        }
+
+        public static decimal Valor(Form tela, string nome)
+        {
+            NumericUpDown n = Programa.Controle<NumericUpDown>(tela, nome);
+            return Programa.Na_UI(() => n.Value);
+        }
     }
 }

@@ -15,18 +15,6 @@ namespace Power_Control.Testes
     /// </summary>
     public class ConfigBatTestes
     {
-        private static void Valor(Form tela, string nome, decimal valor)
-        {
-            NumericUpDown n = Programa.Controle<NumericUpDown>(tela, nome);
-            Programa.Na_UI(() => n.Value = valor);
-        }
-
-        private static decimal Valor(Form tela, string nome)
-        {
-            NumericUpDown n = Programa.Controle<NumericUpDown>(tela, nome);
-            return Programa.Na_UI(() => n.Value);
-        }
-
         private static Config_bat Abre()
         {
             Auxiliar.Inicia();
@@ -41,20 +29,20 @@ namespace Power_Control.Testes
         public void Baterias_carrega_todas_as_abas_e_aplica_tudo()
         {
             Config_bat tela = Abre();
-            Assert.Equal(42.0m, Valor(tela, "numericUpDownTens_desc_1"));
-            Assert.Equal(47.0m, Valor(tela, "numericUpDownTens_ret2"));
-            Assert.Equal(200m, Valor(tela, "numericUpDownCap_banc"));
-            Assert.Equal(50m, Valor(tela, "numericUpDownCor_lim_ger"));
-            Assert.Equal(56.4m, Valor(tela, "numericUpDownTens_max_ct"));
-            Assert.Equal(-46.0m, Valor(tela, "numericUpDownTen_Final"));
-            Assert.Equal(180m, Valor(tela, "numericUpDownDura_Max"));
-            Assert.Equal(3.0m, Valor(tela, "numericUpDownAlr_del_alt"));
-            Assert.Equal(10m, Valor(tela, "numericUpDownDelta_cor"));
-            Assert.Equal(1m, Valor(tela, "numericUpDownQtd_Shunt"));
-            Valor(tela, "numericUpDownTens_desc_1", 41.5m);
-            Valor(tela, "numericUpDownCap_banc", 300m);
-            Valor(tela, "numericUpDownDura_Max", 300m);
-            Valor(tela, "numericUpDownTen_Final", -48.0m);
+            Assert.Equal(42.0m, Auxiliar.Valor(tela, "numericUpDownTens_desc_1"));
+            Assert.Equal(47.0m, Auxiliar.Valor(tela, "numericUpDownTens_ret2"));
+            Assert.Equal(200m, Auxiliar.Valor(tela, "numericUpDownCap_banc"));
+            Assert.Equal(50m, Auxiliar.Valor(tela, "numericUpDownCor_lim_ger"));
+            Assert.Equal(56.4m, Auxiliar.Valor(tela, "numericUpDownTens_max_ct"));
+            Assert.Equal(-46.0m, Auxiliar.Valor(tela, "numericUpDownTen_Final"));
+            Assert.Equal(180m, Auxiliar.Valor(tela, "numericUpDownDura_Max"));
+            Assert.Equal(3.0m, Auxiliar.Valor(tela, "numericUpDownAlr_del_alt"));
+            Assert.Equal(10m, Auxiliar.Valor(tela, "numericUpDownDelta_cor"));
+            Assert.Equal(1m, Auxiliar.Valor(tela, "numericUpDownQtd_Shunt"));
+            Auxiliar.Valor(tela, "numericUpDownTens_desc_1", 41.5m);
+            Auxiliar.Valor(tela, "numericUpDownCap_banc", 300m);
+            Auxiliar.Valor(tela, "numericUpDownDura_Max", 300m);
+            Auxiliar.Valor(tela, "numericUpDownTen_Final", -48.0m);
             Programa.Clica(tela, "buttonApl_tudo");
             Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
             Programa.Espera(() => Var_Global.InOUTcontrol == 0);
@@ -73,16 +61,16 @@ namespace Power_Control.Testes
         {
             Config_bat tela = Abre();
             byte[] antes = (byte[])Programa.Unidade.ConfigBat.Clone();
-            Valor(tela, "numericUpDownTens_ret1", 42.0m);
+            Auxiliar.Valor(tela, "numericUpDownTens_ret1", 42.0m);
             Programa.Clica(tela, "buttonApl_tudo");
             Assert.Equal(Func_msg.Msg_LVD(0), Programa.Mensagem());
-            Valor(tela, "numericUpDownTens_ret1", 48.0m);
-            Valor(tela, "numericUpDownTens_min_ct", 54.0m);
-            Valor(tela, "numericUpDownTens_max_ct", 54.0m);
+            Auxiliar.Valor(tela, "numericUpDownTens_ret1", 48.0m);
+            Auxiliar.Valor(tela, "numericUpDownTens_min_ct", 54.0m);
+            Auxiliar.Valor(tela, "numericUpDownTens_max_ct", 54.0m);
             Programa.Clica(tela, "buttonApl_tudo");
             Assert.Equal(Func_msg.Msg_Vl_CT(0), Programa.Mensagem());
-            Valor(tela, "numericUpDownTens_max_ct", 56.4m);
-            Valor(tela, "numericUpDownAlr_del_alt", 1.0m);
+            Auxiliar.Valor(tela, "numericUpDownTens_max_ct", 56.4m);
+            Auxiliar.Valor(tela, "numericUpDownAlr_del_alt", 1.0m);
             Programa.Clica(tela, "buttonApl_tudo");
             Assert.Equal(Func_msg.Msg_Vl_Del_sime(0), Programa.Mensagem());
             Assert.Equal(0, Var_Global.InOUTcontrol);

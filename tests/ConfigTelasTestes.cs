@@ -10,18 +10,6 @@ namespace Power_Control.Testes
     /// </summary>
     public class ConfigTelasTestes
     {
-        private static void Valor(Form tela, string nome, decimal valor)
-        {
-            NumericUpDown n = Programa.Controle<NumericUpDown>(tela, nome);
-            Programa.Na_UI(() => n.Value = valor);
-        }
-
-        private static decimal Valor(Form tela, string nome)
-        {
-            NumericUpDown n = Programa.Controle<NumericUpDown>(tela, nome);
-            return Programa.Na_UI(() => n.Value);
-        }
-
         [Fact]
         public void Data_e_hora_mostra_o_relogio_da_unidade_e_o_acerta_pelo_seletor()
         {
@@ -50,11 +38,11 @@ namespace Power_Control.Testes
             Programa.Login();
             Programa.Menu("Configuração", "Retificadores");
             Config_UR tela = Programa.Tela<Config_UR>();
-            Assert.Equal(54.0m, Valor(tela, "numericUpDownTens_flut"));
-            Assert.Equal(6m, Valor(tela, "numericUpDownQtd_urs"));
+            Assert.Equal(54.0m, Auxiliar.Valor(tela, "numericUpDownTens_flut"));
+            Assert.Equal(6m, Auxiliar.Valor(tela, "numericUpDownQtd_urs"));
             Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<Button>(tela, "buttonApl_retif").Enabled));
-            Valor(tela, "numericUpDownTens_flut", 53.5m);
-            Valor(tela, "numericUpDownQtd_urs", 9m);
+            Auxiliar.Valor(tela, "numericUpDownTens_flut", 53.5m);
+            Auxiliar.Valor(tela, "numericUpDownQtd_urs", 9m);
             Programa.Clica(tela, "buttonApl_retif");
             Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
             Programa.Espera(() => Var_Global.InOUTcontrol == 0);
@@ -63,8 +51,8 @@ namespace Power_Control.Testes
             Auxiliar.Fecha(tela);
             Programa.Menu("Configuração", "Retificadores");
             tela = Programa.Tela<Config_UR>();
-            Assert.Equal(53.5m, Valor(tela, "numericUpDownTens_flut"));
-            Assert.Equal(9m, Valor(tela, "numericUpDownQtd_urs"));
+            Assert.Equal(53.5m, Auxiliar.Valor(tela, "numericUpDownTens_flut"));
+            Assert.Equal(9m, Auxiliar.Valor(tela, "numericUpDownQtd_urs"));
             Auxiliar.Fecha(tela);
         }
     
@@ -75,14 +63,14 @@ namespace Power_Control.Testes
             Programa.Login();
             Programa.Menu("Configuração", "Geral");
             Config_geral tela = Programa.Tela<Config_geral>();
-            Assert.Equal(-58.0m, Valor(tela, "numericUpDownSobr_ten_cc"));
-            Assert.Equal(176m, Valor(tela, "numericUpDownSub_entr"));
-            Assert.Equal(56.0m, Valor(tela, "numericUpDownFlut_ano_alt"));
-            Assert.Equal(-46.0m, Valor(tela, "numericUpDownBt_Desc"));
+            Assert.Equal(-58.0m, Auxiliar.Valor(tela, "numericUpDownSobr_ten_cc"));
+            Assert.Equal(176m, Auxiliar.Valor(tela, "numericUpDownSub_entr"));
+            Assert.Equal(56.0m, Auxiliar.Valor(tela, "numericUpDownFlut_ano_alt"));
+            Assert.Equal(-46.0m, Auxiliar.Valor(tela, "numericUpDownBt_Desc"));
             Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<Button>(tela, "buttonApl_geral").Enabled));
-            Valor(tela, "numericUpDownSub_entr", 180m);
-            Valor(tela, "numericUpDownSobr_ten_cc", -55.5m);
-            Valor(tela, "numericUpDownFlut_ano_alt", 57.2m);
+            Auxiliar.Valor(tela, "numericUpDownSub_entr", 180m);
+            Auxiliar.Valor(tela, "numericUpDownSobr_ten_cc", -55.5m);
+            Auxiliar.Valor(tela, "numericUpDownFlut_ano_alt", 57.2m);
             Programa.Clica(tela, "buttonApl_geral");
             Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
             Programa.Espera(() => Var_Global.InOUTcontrol == 0);
@@ -92,8 +80,8 @@ namespace Power_Control.Testes
             Assert.Equal(555, ((us[9] & 3) * 256) + us[10]);
             Assert.Equal(0x80 | 2, bat[52]);
             Assert.Equal(572 - 512, bat[53]);
-            Valor(tela, "numericUpDownSub_entr", 190m);
-            Valor(tela, "numericUpDownFlut_ano_alt", 50.0m);
+            Auxiliar.Valor(tela, "numericUpDownSub_entr", 190m);
+            Auxiliar.Valor(tela, "numericUpDownFlut_ano_alt", 50.0m);
             Programa.Clica(tela, "buttonApl_geral");
             Assert.Equal(Func_msg.Msg_Flut_anor(0), Programa.Mensagem());
             Assert.Equal(0, Var_Global.InOUTcontrol);
