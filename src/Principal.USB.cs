@@ -23,6 +23,7 @@ namespace Power_Control
         // Atualização em espera: próximo bloco 0x00..0x10, ou -1.
         private int Passo_Atua = -1;
         // Trabalho de memória em curso (58 / 59): código, posição e tentativas do pedaço atual.
+        // Volta a 0 no fim, para que o mesmo código pedido logo a seguir comece do início.
         private int Trabalho;
         private int Pos_Memoria;
         private int Tentativas;
@@ -406,6 +407,7 @@ namespace Power_Control
                     Var_Global.AccessWindow = true;
                 }
                 Memoria = null;
+                Trabalho = 0;
                 Var_Global.InOUTcontrol = 0;
             }
         }
@@ -453,6 +455,7 @@ namespace Power_Control
             if (Pos_Memoria >= total)
             {
                 Var_Global.Fim_Grav_EEPROM = 1;
+                Trabalho = 0;
                 Var_Global.InOUTcontrol = 0;
             }
         }
