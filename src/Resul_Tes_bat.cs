@@ -578,6 +578,7 @@ namespace Power_Control
                     if (dataGridViewUlt_Res_Tes_Bat.Rows.Count == 0)
                     {
                         MessageBox.Show(Func_msg.Msg_Nenhum_Param(Convert.ToInt16((byte)(Var_Global.INreportConfigUS[26] & 0x03))), "Power Control");
+                        this.Enabled = true; // Mono ignores Close() on a disabled form
                         Close();
                     }
                     else

@@ -36,6 +36,18 @@ namespace Power_Control.Testes
         }
 
         /// <summary>
+        /// Closes a screen as the user does and waits for the main window to be alone again
+        /// (under Mono the program does not restart while a modal screen is left open, and a
+        /// disabled window ignores Close).
+        /// </summary>
+        private static void Fecha(Form tela)
+        {
+            Programa.Espera(() => Programa.Na_UI(() => tela.Enabled));
+            Programa.Na_UI(() => tela.Close());
+            Programa.Espera(() => Programa.Abertas().Length == 1);
+        }
+
+        /// <summary>
         /// Opens Config_acesso and waits until the cards are on screen.
         /// </summary>
         private static Config_acesso Abre_Acesso()
@@ -85,11 +97,170 @@ namespace Power_Control.Testes
             }
             Assert.Equal(new byte[] { 0x10, 0, 0, 0, 0x02 }, Memoria(0x3C37, 5));
 
-            Programa.Na_UI(() => tela.Close());
+            Fecha(tela);
             tela = Abre_Acesso();
             Assert.Equal("0000000552", Texto(tela, "textBoxTR2_Card3"));
             Assert.Equal("0000000553", Texto(tela, "textBoxTR3_Card3"));
             Assert.True(Programa.Na_UI(() => Programa.Controle<CheckBox>(tela, "checkBoxHab_TRA_3").Checked));
+            Fecha(tela);
+        }
+
+        /// <summary>
+        /// Types text into a box as the keyboard would leave it: the new text, then the key-up
+        /// event the box's filter runs on.
+        /// </summary>
+        private static void Digita(Form tela, string nome, string texto)
+        {
+            Programa.Na_UI(() =>
+            {
+                TextBox caixa = Programa.Controle<TextBox>(tela, nome);
+                caixa.Text = texto;
+                typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(caixa, new object[] { new KeyEventArgs(Keys.A) });
+            });
+        }
+
+        [Fact]
+        public void Info_sist_carrega_o_site_e_grava_os_campos_sem_os_caracteres_proibidos()
+        {
+            Inicia();
+            Programa.Login();
+            Programa.Menu("Configuração", "Informações do Sistema");
+            Info_sist tela = Programa.Tela<Info_sist>();
+            Assert.Equal("ESTACAO CENTRAL".PadRight(30), Texto(tela, "textBoxInfo_Nome"));
+            Assert.Equal("SALA DE ENERGIA - 2 ANDAR".PadRight(30), Texto(tela, "textBoxInf_Comp"));
+            Assert.Equal("-46.6559".PadRight(20), Texto(tela, "textBoxLong"));
+
+            Digita(tela, "textBoxInfo_Nome", "ESTACAO #NORTE!");
+            Assert.Equal("ESTACAO NORTE", Texto(tela, "textBoxInfo_Nome"));
+            Digita(tela, "textBoxAlt", "900 m");
+            Programa.Clica(tela, "buttonApl_Info");
+            Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
+            Assert.Equal("ESTACAO NORTE".PadRight(30) + "AV PAULISTA 1000".PadRight(30), System.Text.Encoding.ASCII.GetString(Memoria(0x3D00, 60)));
+            Assert.Equal("900 m".PadRight(20), System.Text.Encoding.ASCII.GetString(Memoria(0x3D82, 20)));
+            Fecha(tela);
+        }
+
+        /// <summary>
+        /// Under Mono a Save/Open file dialog is a form of its own: waits for it, types the file
+        /// name into its name box and clicks its Save/Open button.
+        /// </summary>
+        private static void Arquivo_Dialogo(string arquivo)
+        {
+            Form dialogo = null;
+            Programa.Espera(() => (dialogo = Programa.Abertas().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null);
+            Programa.Na_UI(() =>
+            {
+                object owner = dialogo.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo);
+                FieldInfo[] campos = typeof(FileDialog).GetFields(BindingFlags.NonPublic | BindingFlags.Instance);
+                ((ComboBox)campos.First(c => c.Name == "fileNameComboBox").GetValue(owner)).Text = arquivo;
+                ((Button)campos.First(c => c.Name == "openSaveButton").GetValue(owner)).PerformClick();
+            });
+        }
+
+        private static string Celula(DataGridView grade, int linha, int coluna)
+        {
+            return Programa.Na_UI(() => Convert.ToString(grade.Rows[linha].Cells[coluna].Value));
+        }
+
+        [Fact]
+        public void Log_temp_bat_carrega_verifica_grava_exporta_e_importa_as_faixas()
+        {
+            Inicia();
+            Programa.Login();
+            Programa.Menu("Históricos", "Temperatura de Bateria");
+            Log_temp_bat tela = Programa.Tela<Log_temp_bat>();
+            DataGridView grade = Programa.Controle<DataGridView>(tela, "dataGridViewLog_temp_bat");
+            Assert.Equal(3, Programa.Na_UI(() => grade.Rows.Count));
+            Assert.Equal("-10", Celula(grade, 0, 1));
+            Assert.Equal("4", Celula(grade, 2, 3));
+            Assert.Equal("2160", Celula(grade, 1, 4));
+            Assert.Equal("382.5", Texto(tela, "textBoxTotal_hor_fat").Replace(',', '.'));
+
+            // Out of range: the cell is refused with its message and blanked.
+            Programa.Na_UI(() => grade.Rows[1].Cells[2].Value = "95");
+            tela.BeginInvoke(new Action(() => grade.CurrentCell = grade.Rows[2].Cells[1]));
+            Assert.Equal(Func_msg.Msg_Temp_Log(0), Programa.Mensagem());
+            Assert.Equal("", Celula(grade, 1, 2));
+            Programa.Na_UI(() =>
+            {
+                grade.Rows[1].Cells[2].Value = "35";
+                grade.Rows[0].Cells[3].Value = "3";
+            });
+            Programa.Clica(tela, "buttonApl_Config_Tab_Log");
+            Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
+            Assert.Equal(new byte[] { 3, 0x8A, 0x19, 2, 0x19, 0x23, 4, 0x23, 0x32, 0 }, Memoria(0x3E00, 10));
+
+            // Refresh reads the unit again: its hour counter of band 3 now says 240 h.
+            Programa.Unidade.Memoria[0x3E38] = 240;
+            Programa.Clica(tela, "buttonAtualiza");
+            Programa.Espera(() => Programa.Na_UI(() => tela.Enabled && grade.Rows.Count == 3));
+            Assert.Equal("240", Celula(grade, 2, 4));
+            Assert.Equal("40", Texto(tela, "textBoxTotal_hor_fat"));
+
+            string arquivo = Path.Combine(Path.GetTempPath(), "log_temp_bat_teste.txt");
+            File.Delete(arquivo);
+            Programa.Clica(tela, "buttonExport_tab");
+            Arquivo_Dialogo(arquivo);
+            Assert.Equal(Func_msg.Msg_Exp_Arq_PC(0), Programa.Mensagem());
+            Programa.Na_UI(() => grade.Rows.RemoveAt(0));
+            Programa.Clica(tela, "buttonImport_Tab");
+            Arquivo_Dialogo(arquivo);
+            Assert.Equal(Func_msg.Msg_Tab_Carr(0), Programa.Mensagem());
+            Assert.Equal(3, Programa.Na_UI(() => grade.Rows.Count));
+            Assert.Equal("3", Celula(grade, 0, 3));
+            Assert.Equal("35", Celula(grade, 2, 1));
+            File.Delete(arquivo);
+            Fecha(tela);
+        }
+
+        [Fact]
+        public void Resul_Tes_bat_lista_os_testes_atualiza_e_mostra_o_grafico_do_selecionado()
+        {
+            Inicia();
+            Programa.Menu("Históricos", "Resultados de Teste de Bateria");
+            Resul_Tes_bat tela = Programa.Tela<Resul_Tes_bat>();
+            DataGridView grade = Programa.Controle<DataGridView>(tela, "dataGridViewUlt_Res_Tes_Bat");
+            Assert.Equal(2, Programa.Na_UI(() => grade.Rows.Count));
+            Assert.Equal("MELVENIA 100Ah  ", Celula(grade, 0, 0));
+            Assert.Equal("08:30h   10/03/2024", Celula(grade, 0, 1));
+            Assert.Equal("04:00h   15/09/2024", Celula(grade, 1, 2));
+            Assert.Equal("Periódico", Celula(grade, 1, 3));
+            Assert.Equal("180", Celula(grade, 0, 4));
+            Assert.Equal("25 A", Celula(grade, 1, 5));
+            Assert.Equal("98 %", Celula(grade, 0, 6));
+            Assert.Equal("50 Ah", Celula(grade, 1, 7));
+
+            // A third result stored meanwhile shows after a refresh.
+            Array.Copy(Programa.Unidade.Memoria, 0x3622, Programa.Unidade.Memoria, 0x3644, 34);
+            Programa.Clica(tela, "buttonAtu_Tab");
+            Programa.Espera(() => Programa.Na_UI(() => grade.Rows.Count == 3 && tela.Enabled));
+
+            Programa.Na_UI(() => typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { new DataGridViewCellEventArgs(0, 1) }));
+            Programa.Clica(tela, "buttonGraf_Bat");
+            Graf_Bat grafico = Programa.Tela<Graf_Bat>();
+            ZedGraphControl controle = Programa.Controle<ZedGraphControl>(grafico, "zedGraphControlGraf_Bat");
+            CurveList curvas = Programa.Na_UI(() => controle.GraphPane.CurveList);
+            Assert.Equal(new[] { "Tensão (V)", "Corrente (A)", "Temperatura (ºC)" }, curvas.Select(c => c.Label.Text));
+            Assert.All(curvas, c => Assert.Equal(9, c.Points.Count));
+            Assert.Equal(51.2, curvas[0].Points[0].Y, 3);
+            Assert.Equal(120, curvas[1].Points[8].X);
+            Assert.Equal(24, curvas[2].Points[8].Y);
+            Assert.Contains("15/09/2024", Programa.Na_UI(() => controle.GraphPane.XAxis.Title.Text));
+            Programa.Na_UI(() => grafico.Close());
+            Fecha(tela);
+        }
+
+        [Fact]
+        public void Resul_Tes_bat_sem_teste_guardado_avisa_e_fecha()
+        {
+            Inicia();
+            for (int i = 0x3600; i < 0x3800; i++)
+            {
+                Programa.Unidade.Memoria[i] = 0xFF;
+            }
+            Programa.Menu("Históricos", "Resultados de Teste de Bateria");
+            Assert.Equal(Func_msg.Msg_Nenhum_Param(0), Programa.Mensagem());
+            Programa.Espera(() => Programa.Abertas().Length == 1);
         }
     }
 }
