@@ -665,7 +665,6 @@ namespace Power_Control
 			this.zedGraphControlGraf_Bat.ScrollMinY2 = 0;
 			this.zedGraphControlGraf_Bat.Size = new System.Drawing.Size(677, 494);
 			this.zedGraphControlGraf_Bat.TabIndex = 40;
-			this.zedGraphControlGraf_Bat.Visible = false;
 			// 
 			// timerCarre_Graf
 			// 
