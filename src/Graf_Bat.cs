@@ -616,6 +616,7 @@ namespace Power_Control
 				// The same two-bit index from INreportConfigUS[26] selects the text of the error
 				// message.
 				MessageBox.Show( Func_msg.Msg_Config_Erro( Convert.ToInt32( Var_Global.INreportConfigUS[26] & 0x03 ) ), "Power Control" );
+				Enabled = true; // Mono ignores Close() on a disabled form
 				Close();
 			}
 		}

@@ -496,6 +496,7 @@ namespace Power_Control
             {
                 timerCarr_Info.Enabled = false;
                 MessageBox.Show(Func_msg.Msg_Config_Erro(Convert.ToInt32(Var_Global.INreportConfigUS[26] & (byte)0x03)), "Power Control");
+                this.Enabled = true; // Mono ignores Close() on a disabled form
                 Close();
             }
         }

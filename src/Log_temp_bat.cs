@@ -686,6 +686,7 @@ namespace Power_Control
 			{
 				timerCarre_Log.Enabled=false;
 				MessageBox.Show(Func_msg.Msg_Config_Erro(Convert.ToInt32(Var_Global.INreportConfigUS[26] & 0x3)),"Power Control");
+				this.Enabled=true; // Mono ignores Close() on a disabled form
 				this.Close();
 			}
 		}

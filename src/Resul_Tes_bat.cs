@@ -608,6 +608,7 @@ namespace Power_Control
             {
                 timerCar_Resul_Tes_Bat.Enabled = false;
                 MessageBox.Show(Func_msg.Msg_Config_Erro(Convert.ToInt16((byte)(Var_Global.INreportConfigUS[26] & 0x03))), "Power Control");
+                this.Enabled = true; // Mono ignores Close() on a disabled form
                 Close();
             }
         }

@@ -26,13 +26,13 @@ namespace Power_Control.Testes
         }
 
         /// <summary>
-        /// Programa.Inicia, then waits until the loading bar has really come and gone (it sets
-        /// Cmd_PC bit 2 when it completes), so no form opens over it.
+        /// Programa.Inicia, then waits until the loading bar has really come and gone (the main
+        /// window names the unit only then), so no form opens over it.
         /// </summary>
-        private static void Inicia()
+        private static void Inicia(bool com_unidade = true)
         {
-            Programa.Inicia();
-            Programa.Espera(() => ((Var_Global.Cmd_PC & 0x04) != 0) && (Programa.Abertas().Length == 1) && (Var_Global.InOUTcontrol == 0));
+            Programa.Inicia(com_unidade);
+            Programa.Espera(() => (Programa.Controle<System.Windows.Forms.Label>(Programa.Janela, "labelUscc").Text != "") && (Programa.Abertas().Length == 1) && (Var_Global.InOUTcontrol == 0));
         }
 
         /// <summary>
@@ -99,6 +99,7 @@ namespace Power_Control.Testes
 
             Fecha(tela);
             tela = Abre_Acesso();
+            Assert.Equal("0000000551", Texto(tela, "textBoxTR1_Card3"));
             Assert.Equal("0000000552", Texto(tela, "textBoxTR2_Card3"));
             Assert.Equal("0000000553", Texto(tela, "textBoxTR3_Card3"));
             Assert.True(Programa.Na_UI(() => Programa.Controle<CheckBox>(tela, "checkBoxHab_TRA_3").Checked));
@@ -261,6 +262,19 @@ namespace Power_Control.Testes
             Programa.Menu("Históricos", "Resultados de Teste de Bateria");
             Assert.Equal(Func_msg.Msg_Nenhum_Param(0), Programa.Mensagem());
             Programa.Espera(() => Programa.Abertas().Length == 1);
+        }
+
+        [Fact]
+        public void Sem_unidade_as_telas_de_memoria_avisam_e_fecham()
+        {
+            Inicia(com_unidade: false);
+            string[][] telas = { new[] { "Configuração", "Informações do Sistema" }, new[] { "Históricos", "Temperatura de Bateria" }, new[] { "Históricos", "Resultados de Teste de Bateria" } };
+            foreach (string[] tela in telas)
+            {
+                Programa.Menu(tela);
+                Assert.Equal(Func_msg.Msg_Config_Erro(Var_Global.INreportConfigUS[26] & 0x03), Programa.Mensagem());
+                Programa.Espera(() => Programa.Abertas().Length == 1);
+            }
         }
     }
 }
