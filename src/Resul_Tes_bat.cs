@@ -50,7 +50,7 @@ namespace Power_Control
                 Colunm8.HeaderText = "Descarga";
                 buttonAtu_Tab.Text = "Atualizar Tabela";
                 buttonGraf_Bat.Text = "Gráfico da Bateria";
-                this.Text = " ---- Log Temperatura de Bateria ----";
+                this.Text = " ---- Resultado do Teste de Bateria ----";
             }
             else if (Idioma == 1)
             {

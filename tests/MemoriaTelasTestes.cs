@@ -221,6 +221,7 @@ namespace Power_Control.Testes
             Programa.Menu("Históricos", "Resultados de Teste de Bateria");
             Resul_Tes_bat tela = Programa.Tela<Resul_Tes_bat>();
             DataGridView grade = Programa.Controle<DataGridView>(tela, "dataGridViewUlt_Res_Tes_Bat");
+            Assert.Equal(" ---- Resultado do Teste de Bateria ----", Programa.Na_UI(() => tela.Text));
             Assert.Equal(2, Programa.Na_UI(() => grade.Rows.Count));
             Assert.Equal("MELVENIA 100Ah  ", Celula(grade, 0, 0));
             Assert.Equal("08:30h   10/03/2024", Celula(grade, 0, 1));
@@ -248,6 +249,12 @@ namespace Power_Control.Testes
             Assert.Equal(24, curvas[2].Points[8].Y);
             Assert.Contains("15/09/2024", Programa.Na_UI(() => controle.GraphPane.XAxis.Title.Text));
             Programa.Na_UI(() => grafico.Close());
+
+            // The third result has no log in the unit (page 0x42 erased).
+            Programa.Espera(() => Programa.Abertas().Length == 2);
+            Programa.Na_UI(() => typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { new DataGridViewCellEventArgs(0, 2) }));
+            Programa.Clica(tela, "buttonGraf_Bat");
+            Assert.Equal(Func_msg.Msg_Nenhum_Param(0), Programa.Mensagem());
             Fecha(tela);
         }
 
