@@ -616,6 +616,7 @@ namespace Power_Control
 				// The same two-bit index from INreportConfigUS[26] selects the text of the error
 				// message.
 				MessageBox.Show( Func_msg.Msg_Config_Erro( Convert.ToInt32( Var_Global.INreportConfigUS[26] & 0x03 ) ), "Power Control" );
+				Enabled = true; // Mono ignores Close() on a disabled form
 				Close();
 			}
 		}
@@ -665,7 +666,6 @@ namespace Power_Control
 			this.zedGraphControlGraf_Bat.ScrollMinY2 = 0;
 			this.zedGraphControlGraf_Bat.Size = new System.Drawing.Size(677, 494);
 			this.zedGraphControlGraf_Bat.TabIndex = 40;
-			this.zedGraphControlGraf_Bat.Visible = false;
 			// 
 			// timerCarre_Graf
 			// 

@@ -50,7 +50,7 @@ namespace Power_Control
                 Colunm8.HeaderText = "Descarga";
                 buttonAtu_Tab.Text = "Atualizar Tabela";
                 buttonGraf_Bat.Text = "Gráfico da Bateria";
-                this.Text = " ---- Log Temperatura de Bateria ----";
+                this.Text = " ---- Resultado do Teste de Bateria ----";
             }
             else if (Idioma == 1)
             {
@@ -578,6 +578,7 @@ namespace Power_Control
                     if (dataGridViewUlt_Res_Tes_Bat.Rows.Count == 0)
                     {
                         MessageBox.Show(Func_msg.Msg_Nenhum_Param(Convert.ToInt16((byte)(Var_Global.INreportConfigUS[26] & 0x03))), "Power Control");
+                        this.Enabled = true; // Mono ignores Close() on a disabled form
                         Close();
                     }
                     else
@@ -607,6 +608,7 @@ namespace Power_Control
             {
                 timerCar_Resul_Tes_Bat.Enabled = false;
                 MessageBox.Show(Func_msg.Msg_Config_Erro(Convert.ToInt16((byte)(Var_Global.INreportConfigUS[26] & 0x03))), "Power Control");
+                this.Enabled = true; // Mono ignores Close() on a disabled form
                 Close();
             }
         }
