@@ -231,6 +231,7 @@ namespace Power_Control
                 this.pictureBoxBat_tes.Visible = false;
                 this.buttonTes_bat.BackColor = Color.LightGreen;
                 this.buttonTes_carg.Enabled = true;
+                this.buttonTes_esp.Enabled = true;
             }
             else
             {

@@ -80,11 +80,16 @@ namespace Power_Control.Simulador
         // and the spare inputs [32]); a test's own call may set them.
         public byte[] Alarmes = new byte[65];
 
+        // Deviation (0.1 V) of each of the 8 symmetry sections from its share of the output
+        // voltage (a quarter); a test's own call may set it.
+        public int[] Desvio_Simetria = new int[8];
+
         /// <summary>
         /// Measure block (0x00), from the unit's state and the PC's command bytes: output voltage
-        /// from the float voltage (2 V lower while a battery test runs), charge while Cmd_PC bit 6
-        /// is set, battery test while bit 3 is set, relays following ReleTest1_8 / ReleTest9 bit 0
-        /// while ReleTest9 bit 1 (relay test) is set.
+        /// from the float voltage (2 V lower while a battery test runs), symmetry sections at a
+        /// quarter of it, charge while Cmd_PC bit 6 is set, battery test while bit 3 is set,
+        /// relays following ReleTest1_8 / ReleTest9 bit 0 while ReleTest9 bit 1 (relay test) is
+        /// set.
         /// </summary>
         private void Medidas(byte[] r)
         {
@@ -94,10 +99,11 @@ namespace Power_Control.Simulador
             int vout = (ConfigUS[3] * 256) + ConfigUS[4] - (teste ? 20 : 0);
             r[33] = Convert.ToByte(vout >> 8);
             r[34] = Convert.ToByte(vout & 0xFF);
-            for (int secao = 0; secao < 4; secao++)
+            for (int secao = 0; secao < 8; secao++)
             {
-                r[16 + (2 * secao)] = Convert.ToByte((vout / 4) >> 8);
-                r[17 + (2 * secao)] = Convert.ToByte((vout / 4) & 0xFF);
+                int tensao = (vout / 4) + Desvio_Simetria[secao];
+                r[16 + (2 * secao)] = Convert.ToByte(tensao >> 8);
+                r[17 + (2 * secao)] = Convert.ToByte(tensao & 0xFF);
             }
             r[16] |= 0x20;
             if (carga)
