@@ -442,7 +442,6 @@ namespace Power_Control
             this.label28.Size = new System.Drawing.Size(101, 17);
             this.label28.TabIndex = 120;
             this.label28.Text = "Falha RS485";
-            this.label28.Visible = false;
             // 
             // pictureBoxDes_contc_2
             // 

@@ -14,23 +14,38 @@ namespace Power_Control.Testes
     /// </summary>
     public class StatusETestesTestes : IDisposable
     {
+        // Screens the test opened.
+        private readonly System.Collections.Generic.List<Form> Telas = new System.Collections.Generic.List<Form>();
+
         /// <summary>
-        /// Closes the screen a test left open (and any box over it), as a user does, so that the
-        /// next test can restart the program.
+        /// Opens a screen from the main window's menu and waits for its load.
+        /// </summary>
+        private T Abre<T>(params string[] menu) where T : Form
+        {
+            Programa.Menu(menu);
+            T tela = Programa.Tela<T>();
+            Telas.Add(tela);
+            return tela;
+        }
+
+        /// <summary>
+        /// Closes what a test left open (and any box over it), as a user does, and waits until
+        /// each screen's ShowDialog has returned, so that the next test can restart the program.
         /// </summary>
         public void Dispose()
         {
-            if (Programa.Abertas().Length > 1)
+            if (Programa.Abertas().Length == 0)
             {
-                Programa.Na_UI(() =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Programa.Janela).Reverse().ToArray())
-                    {
-                        f.Close();
-                    }
-                });
-                Programa.Espera(() => Programa.Abertas().Length == 1);
+                return;
             }
+            Programa.Na_UI(() =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Programa.Janela).Reverse().ToArray())
+                {
+                    f.Close();
+                }
+            });
+            Programa.Espera(() => Telas.All(f => f.IsDisposed));
         }
 
         private static bool Visivel(Form tela, string nome)
@@ -67,8 +82,7 @@ namespace Power_Control.Testes
         public void Stat_alarmes_acende_a_lampada_vermelha_do_alarme_da_unidade()
         {
             Programa.Inicia();
-            Programa.Menu("Status", "Alarmes");
-            Stat_alarmes tela = Programa.Tela<Stat_alarmes>();
+            Stat_alarmes tela = Abre<Stat_alarmes>("Status", "Alarmes");
             TabControl abas = Programa.Controle<TabControl>(tela, "tabControlSta_Alm");
             Programa.Na_UI(() => abas.SelectedTab = Programa.Controle<TabPage>(tela, "tabPageSist"));
             Assert.True(Visivel(tela, "pictureBoxAt_fal_ac"));
@@ -77,6 +91,7 @@ namespace Power_Control.Testes
             Programa.Unidade.Alarmes[32] = 0x04;
             Programa.Espera(() => Visivel(tela, "pictureBoxFa_fal_ac"));
             Assert.False(Visivel(tela, "pictureBoxAt_fal_ac"));
+            Assert.True(Visivel(tela, "pictureBoxAt_rs485") && Visivel(tela, "label28"));
             Programa.Na_UI(() => abas.SelectedTab = Programa.Controle<TabPage>(tela, "tabPageRes"));
             Programa.Espera(() => Visivel(tela, "pictureBoxFa_Res3"));
             Assert.False(Visivel(tela, "pictureBoxAt_Res3"));
@@ -96,8 +111,7 @@ namespace Power_Control.Testes
             Programa.Na_UI(() => Var_Global.InOUTcontrol = 18);
             Programa.Espera(() => (Var_Global.InOUTcontrol == 0) && (Var_Global.INreportConfigBat[51] == 0x7C));
             Programa.Espera(() => Var_Global.INreportSysMeasure[25] == 0x87);
-            Programa.Menu("Status", "Baterias");
-            Stat_bat tela = Programa.Tela<Stat_bat>();
+            Stat_bat tela = Abre<Stat_bat>("Status", "Baterias");
             DataGridView grade = Programa.Controle<DataGridView>(tela, "dataGridViewSimet");
             Assert.Equal(8, Programa.Na_UI(() => grade.Rows.Count));
             Assert.Equal("13.5 V", Celula(grade, 0, 1).Replace(',', '.'));
@@ -115,8 +129,7 @@ namespace Power_Control.Testes
         public void Shutdown_Urs_desliga_e_religa_uma_UR_e_recusa_a_UR_em_alarme()
         {
             Programa.Inicia();
-            Programa.Menu("Testes", "Shutdown URs");
-            Shutdown_Urs tela = Programa.Tela<Shutdown_Urs>();
+            Shutdown_Urs tela = Abre<Shutdown_Urs>("Testes", "Shutdown URs");
             DataGridView grade = Programa.Controle<DataGridView>(tela, "dataGridViewURs");
             Assert.Equal(6, Programa.Na_UI(() => grade.Rows.Count));
             Assert.Equal("10502", Celula(grade, 1, 0));
@@ -138,8 +151,7 @@ namespace Power_Control.Testes
         public void Teste_sist_liga_e_desliga_a_carga_e_recusa_com_falha_AC()
         {
             Programa.Inicia();
-            Programa.Menu("Testes", "Sistema");
-            Teste_sist tela = Programa.Tela<Teste_sist>();
+            Teste_sist tela = Abre<Teste_sist>("Testes", "Sistema");
             Programa.Clica(tela, "buttonTes_carg");
             Programa.Espera(() => (Var_Global.INreportSysMeasure[9] & 0x04) != 0);
             Assert.Equal(0x40, Programa.Unidade.Cmd_PC & 0x40);
@@ -158,8 +170,7 @@ namespace Power_Control.Testes
         public void Teste_sist_liga_e_desliga_o_teste_de_bateria_e_recusa_com_falha_de_bateria()
         {
             Programa.Inicia();
-            Programa.Menu("Testes", "Sistema");
-            Teste_sist tela = Programa.Tela<Teste_sist>();
+            Teste_sist tela = Abre<Teste_sist>("Testes", "Sistema");
             Programa.Clica(tela, "buttonTes_bat");
             Programa.Espera(() => (Var_Global.INreportSysMeasure[11] & 0x80) != 0);
             Assert.Equal(0x08, Programa.Unidade.Cmd_PC & 0x08);
@@ -177,8 +188,7 @@ namespace Power_Control.Testes
         public void Teste_sist_reposicao_manda_um_pulso_a_unidade()
         {
             Programa.Inicia();
-            Programa.Menu("Testes", "Sistema");
-            Teste_sist tela = Programa.Tela<Teste_sist>();
+            Teste_sist tela = Abre<Teste_sist>("Testes", "Sistema");
             Programa.Clica(tela, "buttonRep");
             Programa.Espera(() => (Programa.Unidade.Cmd_PC & 0x80) != 0);
             Programa.Espera(() => (Programa.Unidade.Cmd_PC & 0x80) == 0, 10000);
@@ -190,8 +200,7 @@ namespace Power_Control.Testes
         {
             Programa.Inicia();
             Modelo(25);
-            Programa.Menu("Testes", "Sistema");
-            Teste_sist tela = Programa.Tela<Teste_sist>();
+            Teste_sist tela = Abre<Teste_sist>("Testes", "Sistema");
             Assert.True(Visivel(tela, "buttonTes_esp"));
             Assert.False(Visivel(tela, "buttonZeraCapBat"));
             Programa.Clica(tela, "buttonTes_esp");
@@ -207,8 +216,7 @@ namespace Power_Control.Testes
         {
             Programa.Inicia();
             Modelo(18);
-            Programa.Menu("Testes", "Sistema");
-            Teste_sist tela = Programa.Tela<Teste_sist>();
+            Teste_sist tela = Abre<Teste_sist>("Testes", "Sistema");
             Assert.False(Visivel(tela, "buttonTes_esp"));
             Programa.Clica(tela, "buttonZeraCapBat");
             Programa.Espera(() => (Programa.Unidade.ReleTest9 & 0x80) != 0);
@@ -223,8 +231,7 @@ namespace Power_Control.Testes
         public void Teste_reles_liga_os_reles_e_a_unidade_segue()
         {
             Programa.Inicia();
-            Programa.Menu("Testes", "Relés");
-            Teste_reles tela = Programa.Tela<Teste_reles>();
+            Teste_reles tela = Abre<Teste_reles>("Testes", "Relés");
             Assert.True(Visivel(tela, "pictureBoxTes_rel3_nf"));
             Programa.Clica(tela, "buttonTes_rel3");
             Programa.Clica(tela, "buttonTes_rel9");
@@ -237,11 +244,14 @@ namespace Power_Control.Testes
         }
 
         [Fact]
-        public void Teste_leds_liga_o_teste_por_uns_7_segundos()
+        public void Teste_leds_liga_e_desliga_o_teste_que_dura_uns_7_segundos()
         {
             Programa.Inicia();
-            Programa.Menu("Testes", "LEDs");
-            Teste_leds tela = Programa.Tela<Teste_leds>();
+            Teste_leds tela = Abre<Teste_leds>("Testes", "LEDs");
+            Programa.Clica(tela, "buttonTes_leds");
+            Programa.Espera(() => (Programa.Unidade.Cmd_PC & 0x10) != 0);
+            Programa.Clica(tela, "buttonTes_leds");
+            Programa.Espera(() => (Programa.Unidade.Cmd_PC & 0x10) == 0, 2000);
             Programa.Clica(tela, "buttonTes_leds");
             Programa.Espera(() => (Programa.Unidade.Cmd_PC & 0x10) != 0);
             DateTime inicio = DateTime.Now;
