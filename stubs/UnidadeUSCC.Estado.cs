@@ -84,6 +84,10 @@ namespace Power_Control.Simulador
         // voltage (a quarter); a test's own call may set it.
         public int[] Desvio_Simetria = new int[8];
 
+        // Battery reserve time enough for a battery test ([16] bit 5); a test's own call may
+        // clear it.
+        public bool Tempo_Reserva_OK = true;
+
         /// <summary>
         /// Measure block (0x00), from the unit's state and the PC's command bytes: output voltage
         /// from the float voltage (2 V lower while a battery test runs), symmetry sections at a
@@ -105,7 +109,10 @@ namespace Power_Control.Simulador
                 r[16 + (2 * secao)] = Convert.ToByte(tensao >> 8);
                 r[17 + (2 * secao)] = Convert.ToByte(tensao & 0xFF);
             }
-            r[16] |= 0x20;
+            if (Tempo_Reserva_OK)
+            {
+                r[16] |= 0x20;
+            }
             if (carga)
             {
                 r[9] |= 0x04;

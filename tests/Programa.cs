@@ -51,7 +51,10 @@ namespace Power_Control.Testes
             Unidade = com_unidade ? new UnidadeUSCC() : null;
             UnidadeUSCC.Atual = Unidade;
             Pedido.Set();
-            Espera(() => (Janela != null) && Janela.IsHandleCreated && Janela.Visible && Abertas().Length == 1, 20000);
+            // The main window shows before its Shown handler opens Carregando: wait for the
+            // handler's end (the unit's label), not only for a single open window.
+            Espera(() => (Janela != null) && Janela.IsHandleCreated && Janela.Visible && Abertas().Length == 1
+                && (Na_UI(() => Janela.Controls.Find("labelUscc", false).First().Text) != ""), 20000);
         }
 
         private static void Fecha()

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -167,7 +166,7 @@ namespace Power_Control.Testes
         }
 
         [Fact]
-        public void Teste_sist_liga_e_desliga_o_teste_de_bateria_e_recusa_com_falha_de_bateria()
+        public void Teste_sist_liga_e_desliga_o_teste_de_bateria_e_o_recusa_sem_bateria_ou_tempo_reserva()
         {
             Programa.Inicia();
             Teste_sist tela = Abre<Teste_sist>("Testes", "Sistema");
@@ -181,6 +180,10 @@ namespace Power_Control.Testes
             Programa.Espera(() => (Var_Global.INreportSysMeasure[10] & 0x01) != 0);
             Programa.Clica(tela, "buttonTes_bat");
             Assert.Equal(Func_msg.Msg_Tes_Bat_Fa_Bat(0), Programa.Mensagem());
+            Programa.Unidade.Tempo_Reserva_OK = false;
+            Programa.Espera(() => (Var_Global.INreportSysMeasure[16] & 0x20) == 0);
+            Programa.Clica(tela, "buttonTes_bat");
+            Assert.Equal(Func_msg.Msg_Tes_Bat_TR(0), Programa.Mensagem());
             Assert.Equal(0, Programa.Unidade.Cmd_PC & 0x08);
         }
 
