@@ -17,7 +17,7 @@ namespace Power_Control.Testes
     {
         private static Config_bat Abre()
         {
-            Auxiliar.Inicia();
+            Programa.Inicia();
             Programa.Login();
             Programa.Menu("Configuração", "Baterias");
             Config_bat tela = Programa.Tela<Config_bat>();
@@ -29,20 +29,20 @@ namespace Power_Control.Testes
         public void Baterias_carrega_todas_as_abas_e_aplica_tudo()
         {
             Config_bat tela = Abre();
-            Assert.Equal(42.0m, Auxiliar.Valor(tela, "numericUpDownTens_desc_1"));
-            Assert.Equal(47.0m, Auxiliar.Valor(tela, "numericUpDownTens_ret2"));
-            Assert.Equal(200m, Auxiliar.Valor(tela, "numericUpDownCap_banc"));
-            Assert.Equal(50m, Auxiliar.Valor(tela, "numericUpDownCor_lim_ger"));
-            Assert.Equal(56.4m, Auxiliar.Valor(tela, "numericUpDownTens_max_ct"));
-            Assert.Equal(-46.0m, Auxiliar.Valor(tela, "numericUpDownTen_Final"));
-            Assert.Equal(180m, Auxiliar.Valor(tela, "numericUpDownDura_Max"));
-            Assert.Equal(3.0m, Auxiliar.Valor(tela, "numericUpDownAlr_del_alt"));
-            Assert.Equal(10m, Auxiliar.Valor(tela, "numericUpDownDelta_cor"));
-            Assert.Equal(1m, Auxiliar.Valor(tela, "numericUpDownQtd_Shunt"));
-            Auxiliar.Valor(tela, "numericUpDownTens_desc_1", 41.5m);
-            Auxiliar.Valor(tela, "numericUpDownCap_banc", 300m);
-            Auxiliar.Valor(tela, "numericUpDownDura_Max", 300m);
-            Auxiliar.Valor(tela, "numericUpDownTen_Final", -48.0m);
+            Assert.Equal(42.0m, Programa.Valor(tela, "numericUpDownTens_desc_1"));
+            Assert.Equal(47.0m, Programa.Valor(tela, "numericUpDownTens_ret2"));
+            Assert.Equal(200m, Programa.Valor(tela, "numericUpDownCap_banc"));
+            Assert.Equal(50m, Programa.Valor(tela, "numericUpDownCor_lim_ger"));
+            Assert.Equal(56.4m, Programa.Valor(tela, "numericUpDownTens_max_ct"));
+            Assert.Equal(-46.0m, Programa.Valor(tela, "numericUpDownTen_Final"));
+            Assert.Equal(180m, Programa.Valor(tela, "numericUpDownDura_Max"));
+            Assert.Equal(3.0m, Programa.Valor(tela, "numericUpDownAlr_del_alt"));
+            Assert.Equal(10m, Programa.Valor(tela, "numericUpDownDelta_cor"));
+            Assert.Equal(1m, Programa.Valor(tela, "numericUpDownQtd_Shunt"));
+            Programa.Valor(tela, "numericUpDownTens_desc_1", 41.5m);
+            Programa.Valor(tela, "numericUpDownCap_banc", 300m);
+            Programa.Valor(tela, "numericUpDownDura_Max", 300m);
+            Programa.Valor(tela, "numericUpDownTen_Final", -48.0m);
             Programa.Clica(tela, "buttonApl_tudo");
             Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
             Programa.Espera(() => Var_Global.InOUTcontrol == 0);
@@ -53,7 +53,7 @@ namespace Power_Control.Testes
             Assert.Equal(480, ((bat[38] & 3) * 256) + bat[39]);
             Assert.Equal(0x70, bat[7]);
             Assert.Equal(0x01, bat[22]);
-            Auxiliar.Fecha(tela);
+            Programa.Fecha(tela);
         }
 
         [Fact]
@@ -61,21 +61,21 @@ namespace Power_Control.Testes
         {
             Config_bat tela = Abre();
             byte[] antes = (byte[])Programa.Unidade.ConfigBat.Clone();
-            Auxiliar.Valor(tela, "numericUpDownTens_ret1", 42.0m);
+            Programa.Valor(tela, "numericUpDownTens_ret1", 42.0m);
             Programa.Clica(tela, "buttonApl_tudo");
             Assert.Equal(Func_msg.Msg_LVD(0), Programa.Mensagem());
-            Auxiliar.Valor(tela, "numericUpDownTens_ret1", 48.0m);
-            Auxiliar.Valor(tela, "numericUpDownTens_min_ct", 54.0m);
-            Auxiliar.Valor(tela, "numericUpDownTens_max_ct", 54.0m);
+            Programa.Valor(tela, "numericUpDownTens_ret1", 48.0m);
+            Programa.Valor(tela, "numericUpDownTens_min_ct", 54.0m);
+            Programa.Valor(tela, "numericUpDownTens_max_ct", 54.0m);
             Programa.Clica(tela, "buttonApl_tudo");
             Assert.Equal(Func_msg.Msg_Vl_CT(0), Programa.Mensagem());
-            Auxiliar.Valor(tela, "numericUpDownTens_max_ct", 56.4m);
-            Auxiliar.Valor(tela, "numericUpDownAlr_del_alt", 1.0m);
+            Programa.Valor(tela, "numericUpDownTens_max_ct", 56.4m);
+            Programa.Valor(tela, "numericUpDownAlr_del_alt", 1.0m);
             Programa.Clica(tela, "buttonApl_tudo");
             Assert.Equal(Func_msg.Msg_Vl_Del_sime(0), Programa.Mensagem());
             Assert.Equal(0, Var_Global.InOUTcontrol);
             Assert.Equal(antes, Programa.Unidade.ConfigBat);
-            Auxiliar.Fecha(tela);
+            Programa.Fecha(tela);
         }
     
         /// <summary>
@@ -117,7 +117,7 @@ namespace Power_Control.Testes
         private static void Fecha_Tudo()
         {
             CultureInfo.DefaultThreadCurrentCulture = null;
-            Auxiliar.Inicia();
+            Programa.Inicia();
         }
 
         [Fact]
@@ -147,7 +147,7 @@ namespace Power_Control.Testes
             Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
             byte[] m = Programa.Unidade.Memoria;
             Assert.Equal("00 2D 03 84 00 3C 00 7D 00 B4 00 F0 00 00", BitConverter.ToString(m, 0x3512, 14).Replace('-', ' '));
-            Auxiliar.Fecha(tela);
+            Programa.Fecha(tela);
             Programa.Clica(Programa.Tela<Config_bat>(false), "buttonEdit_Tb_Bat");
             tela = Programa.Tela<Tabela_bat>();
             Assert.Equal("45/90;60/12,5;180/24", Linhas(tela, "dataGridViewTab_Bat_Conf"));
@@ -162,16 +162,16 @@ namespace Power_Control.Testes
             Assert.Equal(58, Programa.Na_UI(() => Programa.Controle<DataGridView>(tela, "dataGridViewTab_Bat_Pad").RowCount));
             Aba(tela, "tabControlTab_Bat", 1);
             Programa.Clica(tela, "buttonExport_tab");
-            Auxiliar.Arquivo(arquivo);
+            Programa.Arquivo(arquivo);
             Assert.Equal(Func_msg.Msg_Exp_Arq_PC(0), Programa.Mensagem());
             Programa.Na_UI(() => Programa.Controle<DataGridView>(tela, "dataGridViewTab_Bat_Conf").Rows.RemoveAt(0));
             Programa.Clica(tela, "buttonImport_Tab");
-            Auxiliar.Arquivo(arquivo);
+            Programa.Arquivo(arquivo);
             Assert.Equal(Func_msg.Msg_Tab_Carr(0), Programa.Mensagem());
             Assert.Equal("30/90;60/55;180/24;300/16", Linhas(tela, "dataGridViewTab_Bat_Conf"));
             Aba(tela, "tabControlTab_Bat", 0);
             Programa.Clica(tela, "buttonImport_Tab_melvenia");
-            Auxiliar.Arquivo(arquivo);
+            Programa.Arquivo(arquivo);
             Assert.Equal(Func_msg.Msg_Tab_Carr(0), Programa.Mensagem());
             Assert.Equal("30/90;60/55;180/24;300/16", Linhas(tela, "dataGridViewTab_Bat_Pad"));
             Programa.Clica(tela, "buttonApl_Tab_Melvenia");

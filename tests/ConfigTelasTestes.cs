@@ -13,7 +13,7 @@ namespace Power_Control.Testes
         [Fact]
         public void Data_e_hora_mostra_o_relogio_da_unidade_e_o_acerta_pelo_seletor()
         {
-            Auxiliar.Inicia();
+            Programa.Inicia();
             Programa.Unidade.Relogio = new DateTime(2030, 5, 3, 7, 8, 0);
             Programa.Login();
             Programa.Menu("Configuração", "Data e Hora");
@@ -28,49 +28,49 @@ namespace Power_Control.Testes
             Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
             Programa.Espera(() => Var_Global.InOUTcontrol == 0);
             Assert.Equal("24/12/2031 22:45", Programa.Unidade.Relogio.ToString("dd/MM/yyyy HH:mm"));
-            Auxiliar.Fecha(tela);
+            Programa.Fecha(tela);
         }
 
         [Fact]
         public void Retificadores_carrega_aplica_e_mostra_de_novo_ao_reabrir()
         {
-            Auxiliar.Inicia();
+            Programa.Inicia();
             Programa.Login();
             Programa.Menu("Configuração", "Retificadores");
             Config_UR tela = Programa.Tela<Config_UR>();
-            Assert.Equal(54.0m, Auxiliar.Valor(tela, "numericUpDownTens_flut"));
-            Assert.Equal(6m, Auxiliar.Valor(tela, "numericUpDownQtd_urs"));
+            Assert.Equal(54.0m, Programa.Valor(tela, "numericUpDownTens_flut"));
+            Assert.Equal(6m, Programa.Valor(tela, "numericUpDownQtd_urs"));
             Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<Button>(tela, "buttonApl_retif").Enabled));
-            Auxiliar.Valor(tela, "numericUpDownTens_flut", 53.5m);
-            Auxiliar.Valor(tela, "numericUpDownQtd_urs", 9m);
+            Programa.Valor(tela, "numericUpDownTens_flut", 53.5m);
+            Programa.Valor(tela, "numericUpDownQtd_urs", 9m);
             Programa.Clica(tela, "buttonApl_retif");
             Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
             Programa.Espera(() => Var_Global.InOUTcontrol == 0);
             Assert.Equal(535, (Programa.Unidade.ConfigUS[3] * 256) + Programa.Unidade.ConfigUS[4]);
             Assert.Equal(9, Programa.Unidade.ConfigUS[11]);
-            Auxiliar.Fecha(tela);
+            Programa.Fecha(tela);
             Programa.Menu("Configuração", "Retificadores");
             tela = Programa.Tela<Config_UR>();
-            Assert.Equal(53.5m, Auxiliar.Valor(tela, "numericUpDownTens_flut"));
-            Assert.Equal(9m, Auxiliar.Valor(tela, "numericUpDownQtd_urs"));
-            Auxiliar.Fecha(tela);
+            Assert.Equal(53.5m, Programa.Valor(tela, "numericUpDownTens_flut"));
+            Assert.Equal(9m, Programa.Valor(tela, "numericUpDownQtd_urs"));
+            Programa.Fecha(tela);
         }
     
         [Fact]
         public void Geral_carrega_aplica_e_recusa_flutuacao_alta_nao_acima_da_baixa()
         {
-            Auxiliar.Inicia();
+            Programa.Inicia();
             Programa.Login();
             Programa.Menu("Configuração", "Geral");
             Config_geral tela = Programa.Tela<Config_geral>();
-            Assert.Equal(-58.0m, Auxiliar.Valor(tela, "numericUpDownSobr_ten_cc"));
-            Assert.Equal(176m, Auxiliar.Valor(tela, "numericUpDownSub_entr"));
-            Assert.Equal(56.0m, Auxiliar.Valor(tela, "numericUpDownFlut_ano_alt"));
-            Assert.Equal(-46.0m, Auxiliar.Valor(tela, "numericUpDownBt_Desc"));
+            Assert.Equal(-58.0m, Programa.Valor(tela, "numericUpDownSobr_ten_cc"));
+            Assert.Equal(176m, Programa.Valor(tela, "numericUpDownSub_entr"));
+            Assert.Equal(56.0m, Programa.Valor(tela, "numericUpDownFlut_ano_alt"));
+            Assert.Equal(-46.0m, Programa.Valor(tela, "numericUpDownBt_Desc"));
             Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<Button>(tela, "buttonApl_geral").Enabled));
-            Auxiliar.Valor(tela, "numericUpDownSub_entr", 180m);
-            Auxiliar.Valor(tela, "numericUpDownSobr_ten_cc", -55.5m);
-            Auxiliar.Valor(tela, "numericUpDownFlut_ano_alt", 57.2m);
+            Programa.Valor(tela, "numericUpDownSub_entr", 180m);
+            Programa.Valor(tela, "numericUpDownSobr_ten_cc", -55.5m);
+            Programa.Valor(tela, "numericUpDownFlut_ano_alt", 57.2m);
             Programa.Clica(tela, "buttonApl_geral");
             Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
             Programa.Espera(() => Var_Global.InOUTcontrol == 0);
@@ -80,19 +80,19 @@ namespace Power_Control.Testes
             Assert.Equal(555, ((us[9] & 3) * 256) + us[10]);
             Assert.Equal(0x80 | 2, bat[52]);
             Assert.Equal(572 - 512, bat[53]);
-            Auxiliar.Valor(tela, "numericUpDownSub_entr", 190m);
-            Auxiliar.Valor(tela, "numericUpDownFlut_ano_alt", 50.0m);
+            Programa.Valor(tela, "numericUpDownSub_entr", 190m);
+            Programa.Valor(tela, "numericUpDownFlut_ano_alt", 50.0m);
             Programa.Clica(tela, "buttonApl_geral");
             Assert.Equal(Func_msg.Msg_Flut_anor(0), Programa.Mensagem());
             Assert.Equal(0, Var_Global.InOUTcontrol);
             Assert.Equal(180, us[22]);
-            Auxiliar.Fecha(tela);
+            Programa.Fecha(tela);
         }
     
         [Fact]
         public void Log_do_sistema_carrega_e_aplica_os_dois_logs_e_a_amostra()
         {
-            Auxiliar.Inicia();
+            Programa.Inicia();
             Programa.Login();
             Programa.Menu("Configuração", "Log do Sistema");
             Log_sistema tela = Programa.Tela<Log_sistema>();
@@ -111,7 +111,7 @@ namespace Power_Control.Testes
             Programa.Espera(() => Var_Global.InOUTcontrol == 0);
             Assert.Equal(0x60, Programa.Unidade.ConfigUS[26]);
             Assert.Equal(0x60, Programa.Unidade.ConfigBat[7]);
-            Auxiliar.Fecha(tela);
+            Programa.Fecha(tela);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Power_Control.Testes
         [Fact]
         public void Carga_inicial_le_configuracao_medidas_e_fecha_o_Carregando()
         {
-            Auxiliar.Inicia();
+            Programa.Inicia();
             Assert.Equal(0, Var_Global.ErroLoad);
             Assert.Equal(20, Var_Global.Cod_Uscc);
             Assert.Equal(0x02, Var_Global.INreportConfigUS[3]);
@@ -33,7 +33,7 @@ namespace Power_Control.Testes
         [Fact]
         public void Escrita_de_configuracao_volta_na_leitura_seguinte_e_a_senha_so_com_o_bit_7()
         {
-            Auxiliar.Inicia();
+            Programa.Inicia();
             Trabalho(() =>
             {
                 Array.Copy(Var_Global.INreportConfigUS, Var_Global.OUTreport00, 65);
@@ -51,7 +51,7 @@ namespace Power_Control.Testes
         [Fact]
         public void Gravacao_de_memoria_em_pedacos_e_lida_de_volta()
         {
-            Auxiliar.Inicia();
+            Programa.Inicia();
             for (int i = 0; i < 150; i++)
             {
                 Var_Global.OUTreportConfigEEPROM[i] = Convert.ToByte(i + 1);
@@ -81,7 +81,7 @@ namespace Power_Control.Testes
         [Fact]
         public void Leitura_na_pagina_das_tabelas_enche_as_duas_tabelas()
         {
-            Auxiliar.Inicia();
+            Programa.Inicia();
             Trabalho(() =>
             {
                 Var_Global.H_EEPROM = 0;

@@ -26,28 +26,6 @@ namespace Power_Control.Testes
         }
 
         /// <summary>
-        /// Programa.Inicia, then waits until the loading bar has really come and gone (the main
-        /// window names the unit only then), so no form opens over it.
-        /// </summary>
-        private static void Inicia(bool com_unidade = true)
-        {
-            Programa.Inicia(com_unidade);
-            Programa.Espera(() => (Programa.Controle<System.Windows.Forms.Label>(Programa.Janela, "labelUscc").Text != "") && (Programa.Abertas().Length == 1) && (Var_Global.InOUTcontrol == 0));
-        }
-
-        /// <summary>
-        /// Closes a screen as the user does and waits for the main window to be alone again
-        /// (under Mono the program does not restart while a modal screen is left open, and a
-        /// disabled window ignores Close).
-        /// </summary>
-        private static void Fecha(Form tela)
-        {
-            Programa.Espera(() => Programa.Na_UI(() => tela.Enabled));
-            Programa.Na_UI(() => tela.Close());
-            Programa.Espera(() => Programa.Abertas().Length == 1);
-        }
-
-        /// <summary>
         /// Opens Config_acesso and waits until the cards are on screen.
         /// </summary>
         private static Config_acesso Abre_Acesso()
@@ -61,7 +39,7 @@ namespace Power_Control.Testes
         [Fact]
         public void Config_acesso_carrega_aplica_interface_e_grava_cartoes_de_cada_trava()
         {
-            Inicia();
+            Programa.Inicia();
             Programa.Login();
             Config_acesso tela = Abre_Acesso();
             Assert.Equal("0012345678", Texto(tela, "textBoxTR1_Card1"));
@@ -97,13 +75,13 @@ namespace Power_Control.Testes
             }
             Assert.Equal(new byte[] { 0x10, 0, 0, 0, 0x02 }, Memoria(0x3C37, 5));
 
-            Fecha(tela);
+            Programa.Fecha(tela);
             tela = Abre_Acesso();
             Assert.Equal("0000000551", Texto(tela, "textBoxTR1_Card3"));
             Assert.Equal("0000000552", Texto(tela, "textBoxTR2_Card3"));
             Assert.Equal("0000000553", Texto(tela, "textBoxTR3_Card3"));
             Assert.True(Programa.Na_UI(() => Programa.Controle<CheckBox>(tela, "checkBoxHab_TRA_3").Checked));
-            Fecha(tela);
+            Programa.Fecha(tela);
         }
 
         /// <summary>
@@ -123,7 +101,7 @@ namespace Power_Control.Testes
         [Fact]
         public void Info_sist_carrega_o_site_e_grava_os_campos_sem_os_caracteres_proibidos()
         {
-            Inicia();
+            Programa.Inicia();
             Programa.Login();
             Programa.Menu("Configuração", "Informações do Sistema");
             Info_sist tela = Programa.Tela<Info_sist>();
@@ -138,50 +116,28 @@ namespace Power_Control.Testes
             Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
             Assert.Equal("ESTACAO NORTE".PadRight(30) + "AV PAULISTA 1000".PadRight(30), System.Text.Encoding.ASCII.GetString(Memoria(0x3D00, 60)));
             Assert.Equal("900 m".PadRight(20), System.Text.Encoding.ASCII.GetString(Memoria(0x3D82, 20)));
-            Fecha(tela);
-        }
-
-        /// <summary>
-        /// Under Mono a Save/Open file dialog is a form of its own: waits for it, types the file
-        /// name into its name box and clicks its Save/Open button.
-        /// </summary>
-        private static void Arquivo_Dialogo(string arquivo)
-        {
-            Form dialogo = null;
-            Programa.Espera(() => (dialogo = Programa.Abertas().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null);
-            Programa.Na_UI(() =>
-            {
-                object owner = dialogo.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo);
-                FieldInfo[] campos = typeof(FileDialog).GetFields(BindingFlags.NonPublic | BindingFlags.Instance);
-                ((ComboBox)campos.First(c => c.Name == "fileNameComboBox").GetValue(owner)).Text = arquivo;
-                ((Button)campos.First(c => c.Name == "openSaveButton").GetValue(owner)).PerformClick();
-            });
-        }
-
-        private static string Celula(DataGridView grade, int linha, int coluna)
-        {
-            return Programa.Na_UI(() => Convert.ToString(grade.Rows[linha].Cells[coluna].Value));
+            Programa.Fecha(tela);
         }
 
         [Fact]
         public void Log_temp_bat_carrega_verifica_grava_exporta_e_importa_as_faixas()
         {
-            Inicia();
+            Programa.Inicia();
             Programa.Login();
             Programa.Menu("Históricos", "Temperatura de Bateria");
             Log_temp_bat tela = Programa.Tela<Log_temp_bat>();
             DataGridView grade = Programa.Controle<DataGridView>(tela, "dataGridViewLog_temp_bat");
             Assert.Equal(3, Programa.Na_UI(() => grade.Rows.Count));
-            Assert.Equal("-10", Celula(grade, 0, 1));
-            Assert.Equal("4", Celula(grade, 2, 3));
-            Assert.Equal("2160", Celula(grade, 1, 4));
+            Assert.Equal("-10", Programa.Celula(grade, 0, 1));
+            Assert.Equal("4", Programa.Celula(grade, 2, 3));
+            Assert.Equal("2160", Programa.Celula(grade, 1, 4));
             Assert.Equal("382.5", Texto(tela, "textBoxTotal_hor_fat").Replace(',', '.'));
 
             // Out of range: the cell is refused with its message and blanked.
             Programa.Na_UI(() => grade.Rows[1].Cells[2].Value = "95");
             tela.BeginInvoke(new Action(() => grade.CurrentCell = grade.Rows[2].Cells[1]));
             Assert.Equal(Func_msg.Msg_Temp_Log(0), Programa.Mensagem());
-            Assert.Equal("", Celula(grade, 1, 2));
+            Assert.Equal("", Programa.Celula(grade, 1, 2));
             Programa.Na_UI(() =>
             {
                 grade.Rows[1].Cells[2].Value = "35";
@@ -195,42 +151,42 @@ namespace Power_Control.Testes
             Programa.Unidade.Memoria[0x3E38] = 240;
             Programa.Clica(tela, "buttonAtualiza");
             Programa.Espera(() => Programa.Na_UI(() => tela.Enabled && grade.Rows.Count == 3));
-            Assert.Equal("240", Celula(grade, 2, 4));
+            Assert.Equal("240", Programa.Celula(grade, 2, 4));
             Assert.Equal("40", Texto(tela, "textBoxTotal_hor_fat"));
 
             string arquivo = Path.Combine(Path.GetTempPath(), "log_temp_bat_teste.txt");
             File.Delete(arquivo);
             Programa.Clica(tela, "buttonExport_tab");
-            Arquivo_Dialogo(arquivo);
+            Programa.Arquivo(arquivo);
             Assert.Equal(Func_msg.Msg_Exp_Arq_PC(0), Programa.Mensagem());
             Programa.Na_UI(() => grade.Rows.RemoveAt(0));
             Programa.Clica(tela, "buttonImport_Tab");
-            Arquivo_Dialogo(arquivo);
+            Programa.Arquivo(arquivo);
             Assert.Equal(Func_msg.Msg_Tab_Carr(0), Programa.Mensagem());
             Assert.Equal(3, Programa.Na_UI(() => grade.Rows.Count));
-            Assert.Equal("3", Celula(grade, 0, 3));
-            Assert.Equal("35", Celula(grade, 2, 1));
+            Assert.Equal("3", Programa.Celula(grade, 0, 3));
+            Assert.Equal("35", Programa.Celula(grade, 2, 1));
             File.Delete(arquivo);
-            Fecha(tela);
+            Programa.Fecha(tela);
         }
 
         [Fact]
         public void Resul_Tes_bat_lista_os_testes_atualiza_e_mostra_o_grafico_do_selecionado()
         {
-            Inicia();
+            Programa.Inicia();
             Programa.Menu("Históricos", "Resultados de Teste de Bateria");
             Resul_Tes_bat tela = Programa.Tela<Resul_Tes_bat>();
             DataGridView grade = Programa.Controle<DataGridView>(tela, "dataGridViewUlt_Res_Tes_Bat");
             Assert.Equal(" ---- Resultado do Teste de Bateria ----", Programa.Na_UI(() => tela.Text));
             Assert.Equal(2, Programa.Na_UI(() => grade.Rows.Count));
-            Assert.Equal("MELVENIA 100Ah  ", Celula(grade, 0, 0));
-            Assert.Equal("08:30h   10/03/2024", Celula(grade, 0, 1));
-            Assert.Equal("04:00h   15/09/2024", Celula(grade, 1, 2));
-            Assert.Equal("Periódico", Celula(grade, 1, 3));
-            Assert.Equal("180", Celula(grade, 0, 4));
-            Assert.Equal("25 A", Celula(grade, 1, 5));
-            Assert.Equal("98 %", Celula(grade, 0, 6));
-            Assert.Equal("50 Ah", Celula(grade, 1, 7));
+            Assert.Equal("MELVENIA 100Ah  ", Programa.Celula(grade, 0, 0));
+            Assert.Equal("08:30h   10/03/2024", Programa.Celula(grade, 0, 1));
+            Assert.Equal("04:00h   15/09/2024", Programa.Celula(grade, 1, 2));
+            Assert.Equal("Periódico", Programa.Celula(grade, 1, 3));
+            Assert.Equal("180", Programa.Celula(grade, 0, 4));
+            Assert.Equal("25 A", Programa.Celula(grade, 1, 5));
+            Assert.Equal("98 %", Programa.Celula(grade, 0, 6));
+            Assert.Equal("50 Ah", Programa.Celula(grade, 1, 7));
 
             // A third result stored meanwhile shows after a refresh.
             Array.Copy(Programa.Unidade.Memoria, 0x3622, Programa.Unidade.Memoria, 0x3644, 34);
@@ -255,13 +211,13 @@ namespace Power_Control.Testes
             Programa.Na_UI(() => typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { new DataGridViewCellEventArgs(0, 2) }));
             Programa.Clica(tela, "buttonGraf_Bat");
             Assert.Equal(Func_msg.Msg_Nenhum_Param(0), Programa.Mensagem());
-            Fecha(tela);
+            Programa.Fecha(tela);
         }
 
         [Fact]
         public void Resul_Tes_bat_sem_teste_guardado_avisa_e_fecha()
         {
-            Inicia();
+            Programa.Inicia();
             for (int i = 0x3600; i < 0x3800; i++)
             {
                 Programa.Unidade.Memoria[i] = 0xFF;
@@ -274,7 +230,7 @@ namespace Power_Control.Testes
         [Fact]
         public void Sem_unidade_as_telas_de_memoria_avisam_e_fecham()
         {
-            Inicia(com_unidade: false);
+            Programa.Inicia(com_unidade: false);
             string[][] telas = { new[] { "Configuração", "Informações do Sistema" }, new[] { "Históricos", "Temperatura de Bateria" }, new[] { "Históricos", "Resultados de Teste de Bateria" } };
             foreach (string[] tela in telas)
             {

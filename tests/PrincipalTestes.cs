@@ -15,24 +15,6 @@ namespace Power_Control.Testes
     /// </summary>
     public class PrincipalTestes
     {
-        /// <summary>
-        /// Waits for Mono's file dialog, types the file name in it and clicks Open / Save.
-        /// </summary>
-        private static void Arquivo(string caminho)
-        {
-            Form dialogo = null;
-            Programa.Espera(() => (dialogo = Programa.Abertas().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null);
-            Thread.Sleep(200);
-            BindingFlags campo = BindingFlags.NonPublic | BindingFlags.Instance;
-            Programa.Na_UI(() =>
-            {
-                object dono = dialogo.GetType().GetField("owner", campo).GetValue(dialogo);
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", campo).GetValue(dono)).Text = caminho;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", campo).GetValue(dono)).PerformClick();
-            });
-            Programa.Espera(() => !Programa.Abertas().Contains(dialogo));
-        }
-
         private static string Novo_Arquivo()
         {
             return Path.Combine(Path.GetTempPath(), "config_" + Guid.NewGuid().ToString("N") + ".txt");
@@ -42,7 +24,7 @@ namespace Power_Control.Testes
         {
             string caminho = Novo_Arquivo();
             Programa.Menu("Configuração", "Exportar Configuração");
-            Arquivo(caminho);
+            Programa.Arquivo(caminho);
             Assert.Equal(Func_msg.Msg_Exp_Arq(0), Programa.Mensagem());
             return caminho;
         }
@@ -50,7 +32,7 @@ namespace Power_Control.Testes
         private static void Importa(string caminho)
         {
             Programa.Menu("Configuração", "Importar Configuração");
-            Arquivo(caminho);
+            Programa.Arquivo(caminho);
         }
 
         [Fact]

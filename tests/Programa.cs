@@ -171,6 +171,62 @@ namespace Power_Control.Testes
             Espera(() => !Abertas().Contains(tela));
         }
 
+        /// <summary>
+        /// Closes a form and waits until its modal loop has ended (the form below enabled again).
+        /// </summary>
+        public static void Fecha(Form tela)
+        {
+            Espera(() => Na_UI(() => tela.Enabled));
+            Na_UI(() => tela.Close());
+            Fechou(tela);
+        }
+
+        /// <summary>
+        /// Waits until a form that closes itself has gone and its modal loop has ended.
+        /// </summary>
+        public static void Fechou(Form tela)
+        {
+            Espera(() => !Abertas().Contains(tela));
+            Espera(() => Na_UI(() => Abertas().Last().Enabled));
+            Thread.Sleep(200);
+        }
+
+        /// <summary>
+        /// Answers the program's open or save file dialog (under Mono a form in OpenForms):
+        /// types the path in its file-name box and clicks its Open / Save button.
+        /// </summary>
+        public static void Arquivo(string caminho)
+        {
+            Form dialogo = null;
+            Espera(() => (dialogo = Abertas().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null);
+            Thread.Sleep(200);
+            BindingFlags campo = BindingFlags.NonPublic | BindingFlags.Instance;
+            Na_UI(() =>
+            {
+                object dono = dialogo.GetType().GetField("owner", campo).GetValue(dialogo);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", campo).GetValue(dono)).Text = caminho;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", campo).GetValue(dono)).PerformClick();
+            });
+            Espera(() => !Abertas().Contains(dialogo));
+        }
+
+        public static string Celula(DataGridView grade, int linha, int coluna)
+        {
+            return Na_UI(() => Convert.ToString(grade.Rows[linha].Cells[coluna].Value));
+        }
+
+        public static void Valor(Form tela, string nome, decimal valor)
+        {
+            NumericUpDown n = Controle<NumericUpDown>(tela, nome);
+            Na_UI(() => n.Value = valor);
+        }
+
+        public static decimal Valor(Form tela, string nome)
+        {
+            NumericUpDown n = Controle<NumericUpDown>(tela, nome);
+            return Na_UI(() => n.Value);
+        }
+
         public static T Na_UI<T>(Func<T> f)
         {
             return (T)Janela.Invoke(f);

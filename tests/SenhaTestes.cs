@@ -9,7 +9,7 @@ namespace Power_Control.Testes
         [Fact]
         public void Login_com_a_senha_da_unidade()
         {
-            Auxiliar.Inicia();
+            Programa.Inicia();
             Programa.Login("1234");
             Assert.True(Var_Global.Senha_OK);
         }
@@ -25,13 +25,13 @@ namespace Power_Control.Testes
         [Fact]
         public void Senha_errada_nao_entra()
         {
-            Auxiliar.Inicia();
+            Programa.Inicia();
             Senha tela = Abre();
             Programa.Na_UI(() => Programa.Controle<TextBox>(tela, "textBoxSenha").Text = "9999");
             Programa.Clica(tela, "buttonLog_on");
             Assert.Equal(Func_msg.Msg_Log_on_senha(0), Programa.Mensagem());
             Assert.False(Var_Global.Senha_OK);
-            Auxiliar.Fecha(tela);
+            Programa.Fecha(tela);
         }
 
         private static string Altera(Senha tela, string atual, string nova)
@@ -50,12 +50,12 @@ namespace Power_Control.Testes
         [Fact]
         public void Troca_de_senha_fica_na_unidade_e_senha_curta_e_recusada()
         {
-            Auxiliar.Inicia();
+            Programa.Inicia();
             Senha tela = Abre();
             Assert.Equal(Func_msg.Msg_Log_Alt_senha(0), Altera(tela, "1234", "56"));
             Programa.Clica(tela, "buttonLog_on");
             Assert.Equal(Func_msg.Msg_Log_Alt_senha_ok(0), Altera(tela, "1234", "5678"));
-            Auxiliar.Fechou(tela);
+            Programa.Fechou(tela);
             Programa.Espera(() => Var_Global.InOUTcontrol == 0);
             Assert.Equal("5678", Encoding.ASCII.GetString(Programa.Unidade.ConfigUS, 34, 4));
             Programa.Login("5678");

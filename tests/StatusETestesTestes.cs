@@ -52,11 +52,6 @@ namespace Power_Control.Testes
             return Programa.Na_UI(() => Programa.Controle<Control>(tela, nome).Visible);
         }
 
-        private static string Celula(DataGridView grade, int linha, int coluna)
-        {
-            return Programa.Na_UI(() => Convert.ToString(grade.Rows[linha].Cells[coluna].Value));
-        }
-
         /// <summary>
         /// The unit becomes another model (ConfigUS[44]) and the program reads its configuration
         /// again.
@@ -113,12 +108,12 @@ namespace Power_Control.Testes
             Stat_bat tela = Abre<Stat_bat>("Status", "Baterias");
             DataGridView grade = Programa.Controle<DataGridView>(tela, "dataGridViewSimet");
             Assert.Equal(8, Programa.Na_UI(() => grade.Rows.Count));
-            Assert.Equal("13.5 V", Celula(grade, 0, 1).Replace(',', '.'));
-            Assert.Equal("0 V", Celula(grade, 0, 2));
-            Assert.Equal("15.5 V", Celula(grade, 1, 1).Replace(',', '.'));
-            Assert.Equal("2 V", Celula(grade, 1, 2));
-            Assert.Equal("9.5 V", Celula(grade, 6, 1).Replace(',', '.'));
-            Assert.Equal("4 V", Celula(grade, 6, 2));
+            Assert.Equal("13.5 V", Programa.Celula(grade, 0, 1).Replace(',', '.'));
+            Assert.Equal("0 V", Programa.Celula(grade, 0, 2));
+            Assert.Equal("15.5 V", Programa.Celula(grade, 1, 1).Replace(',', '.'));
+            Assert.Equal("2 V", Programa.Celula(grade, 1, 2));
+            Assert.Equal("9.5 V", Programa.Celula(grade, 6, 1).Replace(',', '.'));
+            Assert.Equal("4 V", Programa.Celula(grade, 6, 2));
             Assert.Equal(Color.White, Programa.Na_UI(() => grade.Rows[0].Cells[2].Style.BackColor));
             Assert.Equal(Color.Yellow, Programa.Na_UI(() => grade.Rows[1].Cells[2].Style.BackColor));
             Assert.Equal(Color.PaleVioletRed, Programa.Na_UI(() => grade.Rows[6].Cells[2].Style.BackColor));
@@ -131,16 +126,16 @@ namespace Power_Control.Testes
             Shutdown_Urs tela = Abre<Shutdown_Urs>("Testes", "Shutdown URs");
             DataGridView grade = Programa.Controle<DataGridView>(tela, "dataGridViewURs");
             Assert.Equal(6, Programa.Na_UI(() => grade.Rows.Count));
-            Assert.Equal("10502", Celula(grade, 1, 0));
-            Assert.Equal("Shutdown ON", Celula(grade, 1, 1));
+            Assert.Equal("10502", Programa.Celula(grade, 1, 0));
+            Assert.Equal("Shutdown ON", Programa.Celula(grade, 1, 1));
             Clica_Celula(tela, grade, 1);
-            Programa.Espera(() => Celula(grade, 1, 1) == "Shutdown OFF");
+            Programa.Espera(() => Programa.Celula(grade, 1, 1) == "Shutdown OFF");
             Assert.Equal(0x02, Programa.Unidade.SD_UR[0]);
             Clica_Celula(tela, grade, 1);
-            Programa.Espera(() => Celula(grade, 1, 1) == "Shutdown ON");
+            Programa.Espera(() => Programa.Celula(grade, 1, 1) == "Shutdown ON");
             Assert.Equal(0, Programa.Unidade.SD_UR[0]);
             Programa.Unidade.Alarme_UR[3] = 0x02;
-            Programa.Espera(() => Celula(grade, 3, 1) == "Shutdown --");
+            Programa.Espera(() => Programa.Celula(grade, 3, 1) == "Shutdown --");
             Clica_Celula(tela, grade, 3);
             Assert.Equal(Func_msg.Msg_Shutdown(0), Programa.Mensagem());
             Assert.Equal(0, Programa.Unidade.SD_UR[0]);
