@@ -3,6 +3,11 @@ namespace Power_Control
    partial class Config_alm
    {
       /// <summary>
+      /// Required designer variable.
+      /// </summary>
+      private System.ComponentModel.IContainer components = null;
+
+      /// <summary>
       /// Method required for Designer support - do not modify
       /// the contents of this method with the code editor.
       /// </summary>
@@ -1003,5 +1008,76 @@ namespace Power_Control
          this.ResumeLayout(false);
 
       }
+
+      private System.Windows.Forms.TabControl tabControlAlm;
+      private System.Windows.Forms.TabPage tabPageReles;
+      private System.Windows.Forms.ProgressBar progressBarCarre;
+      private System.Windows.Forms.DataGridView dataGridViewReles;
+      private System.Windows.Forms.Button buttonLimp_reles;
+      private System.Windows.Forms.Button buttonApl_reles;
+      private System.Windows.Forms.TabPage tabPageSever;
+      private System.Windows.Forms.Button buttonApl_sever;
+      private System.Windows.Forms.DataGridView dataGridViewSeveri;
+      private System.Windows.Forms.TabPage tabPageReser;
+      private System.Windows.Forms.Panel panelTipo_ent_reser;
+      private System.Windows.Forms.ComboBox comboBoxTp_ent_res8;
+      private System.Windows.Forms.ComboBox comboBoxTp_ent_res7;
+      private System.Windows.Forms.ComboBox comboBoxTp_ent_res6;
+      private System.Windows.Forms.ComboBox comboBoxTp_ent_res5;
+      private System.Windows.Forms.ComboBox comboBoxTp_ent_res4;
+      private System.Windows.Forms.ComboBox comboBoxTp_ent_res3;
+      private System.Windows.Forms.ComboBox comboBoxTp_ent_res2;
+      private System.Windows.Forms.ComboBox comboBoxTp_ent_res1;
+      private System.Windows.Forms.Label label10;
+      private System.Windows.Forms.Label label11;
+      private System.Windows.Forms.Label label12;
+      private System.Windows.Forms.Label label13;
+      private System.Windows.Forms.Label label14;
+      private System.Windows.Forms.Label label15;
+      private System.Windows.Forms.Label label16;
+      private System.Windows.Forms.Label label17;
+      private System.Windows.Forms.Label label18;
+      private System.Windows.Forms.Button buttonApl_reser;
+      private System.Windows.Forms.Panel panelSime_mod;
+      private System.Windows.Forms.Label label9;
+      private System.Windows.Forms.TextBox textBoxRes8;
+      private System.Windows.Forms.Label label7;
+      private System.Windows.Forms.TextBox textBoxRes7;
+      private System.Windows.Forms.Label label6;
+      private System.Windows.Forms.TextBox textBoxRes6;
+      private System.Windows.Forms.Label label5;
+      private System.Windows.Forms.TextBox textBoxRes5;
+      private System.Windows.Forms.Label label4;
+      private System.Windows.Forms.TextBox textBoxRes4;
+      private System.Windows.Forms.Label label3;
+      private System.Windows.Forms.TextBox textBoxRes3;
+      private System.Windows.Forms.Label label2;
+      private System.Windows.Forms.TextBox textBoxRes2;
+      private System.Windows.Forms.Label label1;
+      private System.Windows.Forms.TextBox textBoxRes1;
+      private System.Windows.Forms.Label label45;
+      private System.Windows.Forms.TabPage tabPageBuzina;
+      private System.Windows.Forms.Button buttonLimp_buz;
+      private System.Windows.Forms.Panel panelTemp_Buz;
+      private System.Windows.Forms.Label label8;
+      private System.Windows.Forms.Label label21;
+      private System.Windows.Forms.ComboBox comboBoxTemp_buz;
+      private System.Windows.Forms.Button buttonApl_buz;
+      private System.Windows.Forms.DataGridView dataGridViewBuzina;
+      private System.Windows.Forms.TabPage tabPageGerador;
+      private System.Windows.Forms.Button buttonApl_Gera;
+      private System.Windows.Forms.Panel panelGerador;
+      private System.Windows.Forms.CheckBox checkBoxHab_gera;
+      private System.Windows.Forms.RadioButton radioButtonRes8;
+      private System.Windows.Forms.RadioButton radioButtonRes7;
+      private System.Windows.Forms.RadioButton radioButtonRes6;
+      private System.Windows.Forms.RadioButton radioButtonRes5;
+      private System.Windows.Forms.RadioButton radioButtonRes4;
+      private System.Windows.Forms.RadioButton radioButtonRes3;
+      private System.Windows.Forms.RadioButton radioButtonRes2;
+      private System.Windows.Forms.RadioButton radioButtonRes1;
+      private System.Windows.Forms.Label label19;
+      private System.Windows.Forms.Timer timerAtua;
+      private System.Windows.Forms.Timer timerAlrm;
    }
 }

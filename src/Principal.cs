@@ -22,6 +22,7 @@ namespace Power_Control
             Item(config, "Retificadores", () => new Config_UR());
             Item(config, "Geral", () => new Config_geral());
             Item(config, "Baterias", () => new Config_bat());
+            Item(config, "Alarmes", () => new Config_alm());
             Item(config, "Acesso", () => new Config_acesso());
             Item(config, "Data e Hora", () => new Config_Dat_hor());
             Item(config, "Log do Sistema", () => new Log_sistema());
