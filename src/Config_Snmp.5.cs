@@ -516,9 +516,8 @@ namespace Power_Control
             decimal Var_IP3_Man4 = Convert.ToDecimal(IP3_Man4.Text);
             decimal Var_IP4_Man4 = Convert.ToDecimal(IP4_Man4.Text);
 
-            // Only the upper bound is checked here. After the message, execution continues.
-            // Convert.ToByte below then throws for any part above 255 or below 0, and the catch
-            // that follows skips the Ethernet_IN update and the confirmation message.
+            // Only the upper bound is checked here. After the message nothing is queued for the
+            // unit.
             if ((Var_IP1_Man1 > 255) || (Var_IP2_Man1 > 255) || (Var_IP3_Man1 > 255) || (Var_IP4_Man1 > 255) ||
 
                 (Var_IP1_Man2 > 255) || (Var_IP2_Man2 > 255) || (Var_IP3_Man2 > 255) || (Var_IP4_Man2 > 255) ||
@@ -529,6 +528,7 @@ namespace Power_Control
             {
                 MessageBox.Show(Func_msg.Msg_ErrIP(Convert.ToInt32(Var_Global.INreportConfigUS[26] & 3)), "Power Control");
                 Erro = 1;
+                return;
             }
 
             try

@@ -416,10 +416,9 @@ namespace Power_Control
                             this.numericUpDownQtd_urs.Maximum = 48M;
                         }
                         this.numericUpDownQtd_urs.Value = Convert.ToDecimal(Var_Global.INreportConfigUS[11]);
-                        // Model 20 keeps the input type in bit 0 of byte 0x2a. Models 0x12 and
-                        // 0x13 keep it in bit 4 of byte 0x1a. Model 0x19 never sets the selection
-                        // here.
-                        if (Var_Global.Cod_Uscc == 20)
+                        // Models 20 and 0x19 keep the input type in bit 0 of byte 0x2a. Models
+                        // 0x12 and 0x13 keep it in bit 4 of byte 0x1a.
+                        if ((Var_Global.Cod_Uscc == 20) || (Var_Global.Cod_Uscc == 0x19))
                         {
                             byte itm = Var_Global.INreportConfigUS[0x2a];
                             if (Convert.ToDecimal((int)(itm & 1)) == 0M)

@@ -168,7 +168,16 @@ namespace Power_Control
                 saida[11] = Var_Global.NS_Led_H;
                 saida[12] = Var_Global.NS_Led_L;
             }
-            if (Troca(saida, codigo, Bloco(codigo)) && (codigo == 0x11))
+            if (!Troca(saida, codigo, Bloco(codigo)))
+            {
+                return;
+            }
+            if (codigo == 0x00)
+            {
+                // Bit 2 (tabela do log de temperatura mudou, Log_temp_bat) vai à USCC uma vez só.
+                Var_Global.ReleTest9 = Convert.ToByte(Var_Global.ReleTest9 & 0xFB);
+            }
+            else if (codigo == 0x11)
             {
                 Var_Global.Cod_Uscc = Var_Global.INreportConfigUS[44];
                 Var_Global.FW_Version = Var_Global.INreportConfigUS[45];

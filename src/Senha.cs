@@ -321,6 +321,7 @@ namespace Power_Control
                     // messages and would otherwise let Tick run again.
                     this.timerSenha.Enabled = false;
                     MessageBox.Show(Func_msg.Msg_Config_Erro(Convert.ToInt32((int)(Var_Global.INreportConfigUS[0x1a] & 3))), "Power Control");
+                    base.Enabled = true; // Mono ignores Close() on a disabled form
                     this.Close();
                 }
             }
@@ -407,6 +408,7 @@ namespace Power_Control
             this.textBoxN_senha.TextAlign = HorizontalAlignment.Center;
             this.textBoxN_senha.UseSystemPasswordChar = true;
             this.textBoxN_senha.Visible = false;
+            this.textBoxN_senha.KeyPress += new KeyPressEventHandler(this.textBoxSenha_KeyPress);
             this.buttonAlt_senha.Font = new Font("Arial", 9f, FontStyle.Bold);
             this.buttonAlt_senha.Location = new Point(125, 271);
             this.buttonAlt_senha.Name = "buttonAlt_senha";

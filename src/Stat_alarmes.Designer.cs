@@ -298,6 +298,7 @@ namespace Power_Control
             this.panelSis_alr.Controls.Add(this.pictureBoxDes_can);
             this.panelSis_alr.Controls.Add(this.label21);
             this.panelSis_alr.Controls.Add(this.label24);
+            this.panelSis_alr.Controls.Add(this.pictureBoxDes_LVD2);
             this.panelSis_alr.Controls.Add(this.pictureBoxAt_LVD2);
             this.panelSis_alr.Controls.Add(this.pictureBoxFa_LVD2);
             this.panelSis_alr.Controls.Add(this.pictureBoxFa_manut);
@@ -307,7 +308,6 @@ namespace Power_Control
             this.panelSis_alr.Controls.Add(this.pictureBoxAt_manut);
             this.panelSis_alr.Controls.Add(this.pictureBoxAt_contc_2);
             this.panelSis_alr.Controls.Add(this.pictureBoxAt_uscc);
-            this.panelSis_alr.Controls.Add(this.pictureBoxDes_LVD2);
             this.panelSis_alr.Controls.Add(this.pictureBoxFa_rs485);
             this.panelSis_alr.Controls.Add(this.pictureBoxFa_contc_2);
             this.panelSis_alr.Controls.Add(this.pictureBoxAt_rs485);

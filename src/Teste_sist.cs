@@ -718,6 +718,8 @@ namespace Power_Control
                 {
                     this.pictureBoxBat_pa.Visible = true;
                     this.pictureBoxBat_carg.Visible = false;
+                    this.pictureBoxBat_espPA.Visible = true;
+                    this.pictureBoxBat_Esp.Visible = false;
                     this.buttonTes_carg.BackColor = Color.LightGreen;
                     Var_Global.Cmd_PC = (byte)(Var_Global.Cmd_PC & 0xBF);
                     this.Esp_Temp_CPC = 0;

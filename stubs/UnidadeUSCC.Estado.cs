@@ -92,13 +92,14 @@ namespace Power_Control.Simulador
         /// <summary>
         /// Measure block (0x00), from the unit's state and the PC's command bytes: output voltage
         /// from the float voltage (2 V lower while a battery test runs), symmetry sections at a
-        /// quarter of it, charge while Cmd_PC bit 6 is set, battery test while bit 3 is set,
-        /// relays following ReleTest1_8 / ReleTest9 bit 0 while ReleTest9 bit 1 (relay test) is
-        /// set. An alarm that comes up is an event.
+        /// quarter of it, charge while Cmd_PC bit 6 is set and no AC fault ([9] bit 0) is up,
+        /// battery test while bit 3 is set, relays following ReleTest1_8 / ReleTest9 bit 0 while
+        /// ReleTest9 bit 1 (relay test) is set. An alarm that comes up is an event; the output
+        /// voltage goes into today's data-log record.
         /// </summary>
         private void Medidas(byte[] r)
         {
-            bool carga = (Cmd_PC & 0x40) != 0;
+            bool carga = ((Cmd_PC & 0x40) != 0) && ((Alarmes[9] & 0x01) == 0);
             bool teste = (Cmd_PC & 0x08) != 0;
             Array.Copy(Alarmes, 2, r, 2, 63);
             int vout = (ConfigUS[3] * 256) + ConfigUS[4] - (teste ? 20 : 0);
@@ -131,6 +132,7 @@ namespace Power_Control.Simulador
                 r[40] = Convert.ToByte((ReleTest9 & 0x01) << 7);
             }
             Anota_Alarmes(r);
+            Anota_Data_Log(r);
         }
 
         /// <summary>

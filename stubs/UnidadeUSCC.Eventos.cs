@@ -1,6 +1,7 @@
 // Stand-in for the USCC unit's event memory (0x010000) and data-log memory (0x020000), part of
 // the simulated unit of UnidadeUSCC.cs: the unit appends an event when one of its alarms comes
-// up in the measure block, and keeps one max/min record a day (design.md section 4).
+// up in the measure block, and keeps one max/min record a day, today's from the measure blocks
+// it reports (design.md section 4).
 using System;
 
 namespace Power_Control.Simulador
@@ -62,10 +63,53 @@ namespace Power_Control.Simulador
         /// </summary>
         private void Data_Compacta(DateTime d, int pos)
         {
-            uint v = ((uint)d.Day << 27) | ((uint)d.Month << 23) | ((uint)(d.Year - 2000) << 15) | ((uint)d.Hour << 10) | ((uint)d.Minute << 4);
+            uint v = Compacta(d);
             for (int i = 0; i < 4; i++)
             {
                 Memoria[pos + i] = Convert.ToByte((v >> (24 - (8 * i))) & 0xFF);
+            }
+        }
+
+        private static uint Compacta(DateTime d)
+        {
+            return ((uint)d.Day << 27) | ((uint)d.Month << 23) | ((uint)(d.Year - 2000) << 15) | ((uint)d.Hour << 10) | ((uint)d.Minute << 4);
+        }
+
+        /// <summary>
+        /// Today's data-log record (its clock's date), after the records already there: the
+        /// record of today, else the first erased one. Of the record's quantities the measure
+        /// block holds only the output voltage ([33..34], 0.1 V): each block raises its maximum
+        /// and lowers its minimum; the others stay 0.
+        /// </summary>
+        private void Anota_Data_Log(byte[] r)
+        {
+            uint hoje = Compacta(Relogio.Date);
+            int vout = (r[33] << 8) | r[34];
+            for (int pos = Inicio_Data_Log; pos + 42 <= Inicio_Data_Log + (1002 * 42); pos += 42)
+            {
+                uint data = ((uint)Memoria[pos] << 24) | ((uint)Memoria[pos + 1] << 16) | ((uint)Memoria[pos + 2] << 8) | Memoria[pos + 3];
+                bool novo = (data == 0) || (data == 0xFFFFFFFF);
+                if (novo || (data == hoje))
+                {
+                    if (novo)
+                    {
+                        Array.Clear(Memoria, pos, 42);
+                        Data_Compacta(Relogio.Date, pos);
+                    }
+                    int max = (Memoria[pos + 8] << 8) | Memoria[pos + 9];
+                    int min = (Memoria[pos + 10] << 8) | Memoria[pos + 11];
+                    if (novo || (vout > max))
+                    {
+                        Memoria[pos + 8] = r[33];
+                        Memoria[pos + 9] = r[34];
+                    }
+                    if (novo || (vout < min))
+                    {
+                        Memoria[pos + 10] = r[33];
+                        Memoria[pos + 11] = r[34];
+                    }
+                    return;
+                }
             }
         }
 
