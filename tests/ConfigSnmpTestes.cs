@@ -159,17 +159,20 @@ namespace Power_Control.Testes
         }
 
         [Fact]
-        public void Manager_com_octeto_acima_de_255_avisa_e_nao_confirma()
+        public void Manager_com_octeto_acima_de_255_avisa_e_nada_envia()
         {
             Programa.Inicia();
             Config_Snmp tela = Abre();
             Entra(tela);
             Aba(tela, "tabPageManager");
-            Escreve_IP(tela, 1, "127", "0", "0", "256");
+            Escreve_IP(tela, 1, "10", "0", "0", "256");
             Programa.Clica(tela, "buttonApl_snmp_mana");
             Assert.Equal(Func_msg.Msg_ErrIP(0), Programa.Mensagem());
+            System.Threading.Thread.Sleep(300);
             Programa.Espera(() => Var_Global.InOUTcontrol == 0);
             Assert.Equal(1, Var_Global.Ethernet_IN[17]);
+            // Nothing reached the unit, not even the octets before the bad one.
+            Assert.Equal(127, Programa.Unidade.Ethernet[14]);
             Assert.DoesNotContain(Programa.Abertas(), f => f.GetType().Name == "MessageBoxForm");
         }
 

@@ -90,6 +90,39 @@ namespace Power_Control.Testes
         }
     
         [Fact]
+        public void Geral_no_modelo_25_mostra_e_mantem_o_tipo_de_entrada()
+        {
+            Programa.Inicia();
+            // A model-25 image: system overvoltage 140.0 V, discharge 120.0 V, abnormal float
+            // 140.0 / 120.0 V (the ranges of that model's fields).
+            byte[] us = Programa.Unidade.ConfigUS;
+            byte[] bat = Programa.Unidade.ConfigBat;
+            us[44] = 25;
+            us[9] = 0x05;
+            us[10] = 0x78;
+            bat[13] = 0x04;
+            bat[14] = 0xB0;
+            bat[0x34] = 0x85;
+            bat[0x35] = 0x78;
+            bat[0x36] = 0x84;
+            bat[0x37] = 0xB0;
+            Programa.Na_UI(() => Var_Global.InOUTcontrol = 17);
+            Programa.Espera(() => (Var_Global.InOUTcontrol == 0) && (Var_Global.Cod_Uscc == 25));
+            Programa.Login();
+            Programa.Menu("Configuração", "Geral");
+            Config_geral tela = Programa.Tela<Config_geral>();
+            ComboBox tipo = Programa.Controle<ComboBox>(tela, "comboBoxtp_entr");
+            // ConfigUS[42] bit 0 clear: Monofásico.
+            Assert.Equal(0, Programa.Na_UI(() => tipo.SelectedIndex));
+            Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<Button>(tela, "buttonApl_geral").Enabled));
+            Programa.Clica(tela, "buttonApl_geral");
+            Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
+            Programa.Espera(() => Var_Global.InOUTcontrol == 0);
+            Assert.Equal(0, us[42] & 1);
+            Programa.Fecha(tela);
+        }
+
+        [Fact]
         public void Log_do_sistema_carrega_e_aplica_os_dois_logs_e_a_amostra()
         {
             Programa.Inicia();

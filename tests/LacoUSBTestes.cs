@@ -95,6 +95,17 @@ namespace Power_Control.Testes
         }
 
         [Fact]
+        public void Aviso_de_tabela_do_log_de_temperatura_vai_a_unidade_uma_vez_so()
+        {
+            Programa.Inicia();
+            // As Log_temp_bat does after writing its table.
+            Programa.Na_UI(() => Var_Global.ReleTest9 = Convert.ToByte(Var_Global.ReleTest9 | 0x04));
+            Programa.Espera(() => (Programa.Unidade.ReleTest9 & 0x04) != 0);
+            Programa.Espera(() => (Programa.Unidade.ReleTest9 & 0x04) == 0, 3000);
+            Assert.Equal(0, Var_Global.ReleTest9 & 0x04);
+        }
+
+        [Fact]
         public void Sem_unidade_o_carregamento_falha_com_ErroLoad()
         {
             Programa.Inicia(com_unidade: false);

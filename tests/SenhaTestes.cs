@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -31,6 +33,35 @@ namespace Power_Control.Testes
             Programa.Clica(tela, "buttonLog_on");
             Assert.Equal(Func_msg.Msg_Log_on_senha(0), Programa.Mensagem());
             Assert.False(Var_Global.Senha_OK);
+            Programa.Fecha(tela);
+        }
+
+        [Fact]
+        public void Sem_unidade_avisa_e_fecha_deixando_a_janela_principal_livre()
+        {
+            Programa.Inicia(com_unidade: false);
+            Programa.Menu("Senha", "Login");
+            Senha tela = Programa.Tela<Senha>(false);
+            Assert.Equal(Func_msg.Msg_Config_Erro(Var_Global.INreportConfigUS[26] & 3), Programa.Mensagem());
+            Programa.Fechou(tela);
+            Assert.True(Programa.Na_UI(() => Programa.Janela.Enabled));
+        }
+
+        [Fact]
+        public void Nova_senha_so_aceita_digitos_digitados()
+        {
+            Programa.Inicia();
+            Senha tela = Abre();
+            Programa.Clica(tela, "buttonAlt_senha");
+            TextBox nova = Programa.Controle<TextBox>(tela, "textBoxN_senha");
+            Programa.Espera(() => Programa.Na_UI(() => nova.Visible));
+            // Each key as the window system hands it to the box (WM_CHAR).
+            MethodInfo wndproc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char c in "AB12")
+            {
+                Programa.Na_UI(() => wndproc.Invoke(nova, new object[] { Message.Create(nova.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) }));
+            }
+            Assert.Equal("12", Programa.Na_UI(() => nova.Text));
             Programa.Fecha(tela);
         }
 

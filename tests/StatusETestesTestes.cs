@@ -94,6 +94,25 @@ namespace Power_Control.Testes
         }
 
         [Fact]
+        public void Stat_alarmes_LVD2_desabilitado_fica_cinza_por_cima_do_alarme()
+        {
+            Programa.Inicia();
+            Programa.Unidade.ConfigBat[7] = Convert.ToByte(Programa.Unidade.ConfigBat[7] & ~0x40);
+            Programa.Unidade.Alarmes[9] = 0x40;
+            Programa.Na_UI(() => Var_Global.InOUTcontrol = 18);
+            Programa.Espera(() => (Var_Global.InOUTcontrol == 0) && ((Var_Global.INreportConfigBat[7] & 0x40) == 0));
+            Stat_alarmes tela = Abre<Stat_alarmes>("Status", "Alarmes");
+            TabControl abas = Programa.Controle<TabControl>(tela, "tabControlSta_Alm");
+            Programa.Na_UI(() => abas.SelectedTab = Programa.Controle<TabPage>(tela, "tabPageSist"));
+            Programa.Espera(() => Visivel(tela, "pictureBoxFa_LVD2") && Visivel(tela, "pictureBoxDes_LVD2"));
+            // The grey picture lies above the red one (a lower child index is drawn on top).
+            Control.ControlCollection painel = Programa.Controle<Panel>(tela, "panelSis_alr").Controls;
+            Control des = Programa.Controle<Control>(tela, "pictureBoxDes_LVD2");
+            Control fa = Programa.Controle<Control>(tela, "pictureBoxFa_LVD2");
+            Assert.True(Programa.Na_UI(() => painel.GetChildIndex(des) < painel.GetChildIndex(fa)));
+        }
+
+        [Fact]
         public void Stat_bat_mostra_as_oito_simetrias_e_colore_o_delta_pelos_limites()
         {
             Programa.Inicia();
@@ -204,9 +223,14 @@ namespace Power_Control.Testes
             Programa.Clica(tela, "buttonTes_esp");
             Programa.Espera(() => (Var_Global.INreportSysMeasure[9] & 0x04) != 0);
             Assert.True(Visivel(tela, "pictureBoxBat_Esp"));
+            // Running and stopped pictures differ on screen.
+            Color rodando = Programa.Na_UI(() => ((Bitmap)Programa.Controle<PictureBox>(tela, "pictureBoxBat_Esp").Image).GetPixel(0, 0));
+            Assert.NotEqual(rodando, Programa.Na_UI(() => ((Bitmap)Programa.Controle<PictureBox>(tela, "pictureBoxBat_espPA").Image).GetPixel(0, 0)));
             Programa.Clica(tela, "buttonTes_esp");
             Programa.Espera(() => (Var_Global.INreportSysMeasure[9] & 0x04) == 0);
             Assert.Equal(0, Programa.Unidade.Cmd_PC & 0x40);
+            Assert.False(Visivel(tela, "pictureBoxBat_Esp"));
+            Assert.True(Visivel(tela, "pictureBoxBat_espPA"));
         }
 
         [Fact]
