@@ -85,6 +85,9 @@ namespace Power_Control.Simulador
         // voltage (a quarter); a test's own call may set it.
         public int[] Desvio_Simetria = new int[8];
 
+        // Measure blocks that have reported the AC fault in a row.
+        private int Blocos_Falha_AC;
+
         // Battery reserve time enough for a battery test ([16] bit 5); a test's own call may
         // clear it.
         public bool Tempo_Reserva_OK = true;
@@ -92,14 +95,16 @@ namespace Power_Control.Simulador
         /// <summary>
         /// Measure block (0x00), from the unit's state and the PC's command bytes: output voltage
         /// from the float voltage (2 V lower while a battery test runs), symmetry sections at a
-        /// quarter of it, charge while Cmd_PC bit 6 is set and no AC fault ([9] bit 0) is up,
-        /// battery test while bit 3 is set, relays following ReleTest1_8 / ReleTest9 bit 0 while
+        /// quarter of it, charge while Cmd_PC bit 6 is set until an AC fault ([9] bit 0) has been
+        /// reported in 5 blocks (about 1.5 s at the loop's refresh: the unit confirms the fault
+        /// before it ends the charge) and no more while the fault is up, battery test while bit 3 is set, relays following ReleTest1_8 / ReleTest9 bit 0 while
         /// ReleTest9 bit 1 (relay test) is set. An alarm that comes up is an event; the output
         /// voltage goes into today's data-log record.
         /// </summary>
         private void Medidas(byte[] r)
         {
-            bool carga = ((Cmd_PC & 0x40) != 0) && ((Alarmes[9] & 0x01) == 0);
+            Blocos_Falha_AC = ((Alarmes[9] & 0x01) != 0) ? Blocos_Falha_AC + 1 : 0;
+            bool carga = ((Cmd_PC & 0x40) != 0) && (Blocos_Falha_AC <= 5);
             bool teste = (Cmd_PC & 0x08) != 0;
             Array.Copy(Alarmes, 2, r, 2, 63);
             int vout = (ConfigUS[3] * 256) + ConfigUS[4] - (teste ? 20 : 0);
