@@ -92,7 +92,8 @@ namespace Power_Control.Testes
             DateTimePicker ini = Programa.Controle<DateTimePicker>(tela, "dateTimePickerData_Ini");
             DateTimePicker fim = Programa.Controle<DateTimePicker>(tela, "dateTimePickerData_Fim");
             Assert.Equal(primeiro, Programa.Na_UI(() => ini.Value));
-            Assert.Equal(primeiro.AddDays(29), Programa.Na_UI(() => fim.Value));
+            // The unit's record of today (from its measures) ends the period.
+            Assert.Equal(primeiro.AddDays(30), Programa.Na_UI(() => fim.Value));
             Programa.Na_UI(() =>
             {
                 Programa.Controle<CheckedListBox>(tela, "checkedListBoxGrandezas").SetItemChecked(2, true);
