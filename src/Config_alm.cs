@@ -530,6 +530,7 @@ namespace Power_Control
             Col0.DataPropertyName = "Alarmes";
 
             DataGridViewComboBoxColumn comboBoxCol = new DataGridViewComboBoxColumn();
+            comboBoxCol.CellTemplate = new CelulaSeveridade();
             // This property name must match the column in the data source bound to the grid later,
             // or the combo stays empty.
             comboBoxCol.DataPropertyName = "Severidade";
@@ -587,6 +588,43 @@ namespace Power_Control
                 dt.Rows.Add(1, "Major");
             }
             
+        }
+
+        /// <summary>
+        /// The severity cell. Mono's DataGridViewComboBoxCell uses ValueMember and DisplayMember only
+        /// for its drop-down list: the cell shows the code itself ("0" / "1"), its editor opens on
+        /// the table's first row whatever the cell holds, and leaving the cell commits the shown
+        /// name, which does not parse as the Int32 code (a DataError the grid swallows, so it
+        /// keeps the cell and the value). Here the code is shown as its "nome", the editor opens
+        /// on the cell's code and the chosen "nome" is stored as its "codigo", so the cells keep
+        /// the 0 and 1 that the loaders set and buttonApl_sever_Click reads.
+        /// </summary>
+        private class CelulaSeveridade : DataGridViewComboBoxCell
+        {
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                foreach (DataRow linha in ((DataTable)DataSource).Rows)
+                {
+                    if (linha["codigo"].Equals(value)) { return linha["nome"]; }
+                }
+                return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                foreach (DataRow linha in ((DataTable)DataSource).Rows)
+                {
+                    if (linha["nome"].Equals(formattedValue)) { return linha["codigo"]; }
+                }
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                ComboBox combo = DataGridView.EditingControl as ComboBox;
+                if (combo != null) { combo.SelectedValue = GetValue(rowIndex); }
+            }
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -92,6 +93,22 @@ namespace Power_Control.Testes
             Fecha(tela);
         }
 
+        /// <summary>
+        /// Chooses a severity as a user does: the cell becomes current (the grid edits on enter, so
+        /// its combo opens), the item shown as nome is picked, and a click on the row's name leaves
+        /// the cell.
+        /// </summary>
+        private static void Escolhe(DataGridView g, int linha, string nome)
+        {
+            Programa.Na_UI(() =>
+            {
+                g.CurrentCell = g.Rows[linha].Cells[1];
+                ComboBox combo = (ComboBox)g.EditingControl;
+                combo.SelectedIndex = combo.FindStringExact(nome);
+                g.CurrentCell = g.Rows[linha].Cells[0];
+            });
+        }
+
         [Fact]
         public void Severidades_mostram_a_unidade_e_gravam_nas_linhas_certas()
         {
@@ -100,22 +117,24 @@ namespace Power_Control.Testes
             Config_alm tela = Abre();
             // ConfigUS[28] = 0x01: only Falha AC is Major.
             Aba(tela, "tabPageSever");
-            Assert.Equal(1, Celula(tela, "dataGridViewSeveri", 0, 1));
-            Assert.Equal(0, Celula(tela, "dataGridViewSeveri", 4, 1));
-            Assert.Equal(34, Programa.Na_UI(() => Programa.Controle<DataGridView>(tela, "dataGridViewSeveri").Rows.Count));
+            DataGridView g = Programa.Controle<DataGridView>(tela, "dataGridViewSeveri");
+            Assert.Equal("Major", Programa.Na_UI(() => g.Rows[0].Cells[1].FormattedValue));
+            Assert.Equal("Minor", Programa.Na_UI(() => g.Rows[4].Cells[1].FormattedValue));
+            Assert.Equal(34, Programa.Na_UI(() => g.Rows.Count));
 
-            Muda(tela, "dataGridViewSeveri", 4, 1, 1);   // LVD1
-            Muda(tela, "dataGridViewSeveri", 32, 1, 1);  // Falha USCC
+            Escolhe(g, 4, "Major");   // LVD1
+            Escolhe(g, 0, "Minor");   // Falha AC
+            Escolhe(g, 32, "Major");  // Falha USCC
             Aplica(tela, "buttonApl_sever");
-            Assert.Equal(0x81, Programa.Unidade.ConfigUS[28]);
-            Assert.Equal(0x20, Programa.Unidade.ConfigUS[29]);
+            Assert.Equal(new byte[] { 0x00, 0x80, 0x20, 0x00, 0x00 }, Programa.Unidade.ConfigUS.Skip(27).Take(5).ToArray());
             Fecha(tela);
 
             tela = Abre();
+            g = Programa.Controle<DataGridView>(tela, "dataGridViewSeveri");
+            Assert.Equal(new object[] { "Minor", "Major", "Major", "Minor" },
+                Programa.Na_UI(() => new[] { 0, 4, 32, 33 }.Select(l => g.Rows[l].Cells[1].FormattedValue).ToArray()));
             Assert.Equal(1, Celula(tela, "dataGridViewSeveri", 4, 1));
-            Assert.Equal(1, Celula(tela, "dataGridViewSeveri", 32, 1));
-            Assert.Equal(0, Celula(tela, "dataGridViewSeveri", 33, 1));
-            Assert.Equal(0, Celula(tela, "dataGridViewSeveri", 26, 1));
+            Assert.Equal(0, Celula(tela, "dataGridViewSeveri", 0, 1));
             Fecha(tela);
         }
 
