@@ -605,7 +605,10 @@ namespace Power_Control
             {
                 foreach (DataRow linha in ((DataTable)DataSource).Rows)
                 {
-                    if (linha["codigo"].Equals(value)) { return linha["nome"]; }
+                    if (linha["codigo"].Equals(value))
+                    {
+                        return linha["nome"];
+                    }
                 }
                 return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
             }
@@ -614,7 +617,10 @@ namespace Power_Control
             {
                 foreach (DataRow linha in ((DataTable)DataSource).Rows)
                 {
-                    if (linha["nome"].Equals(formattedValue)) { return linha["codigo"]; }
+                    if (linha["nome"].Equals(formattedValue))
+                    {
+                        return linha["codigo"];
+                    }
                 }
                 return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
             }
@@ -623,7 +629,10 @@ namespace Power_Control
             {
                 base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
                 ComboBox combo = DataGridView.EditingControl as ComboBox;
-                if (combo != null) { combo.SelectedValue = GetValue(rowIndex); }
+                if (combo != null)
+                {
+                    combo.SelectedValue = GetValue(rowIndex);
+                }
             }
         }
 
