@@ -97,9 +97,10 @@ namespace Power_Control.Simulador
         /// from the float voltage (2 V lower while a battery test runs), symmetry sections at a
         /// quarter of it, charge while Cmd_PC bit 6 is set until an AC fault ([9] bit 0) has been
         /// reported in 5 blocks (about 1.5 s at the loop's refresh: the unit confirms the fault
-        /// before it ends the charge) and no more while the fault is up, battery test while bit 3 is set, relays following ReleTest1_8 / ReleTest9 bit 0 while
-        /// ReleTest9 bit 1 (relay test) is set. An alarm that comes up is an event; the output
-        /// voltage goes into today's data-log record.
+        /// before it ends the charge) and no more while the fault is up, battery test while bit 3
+        /// is set, relays following ReleTest1_8 / ReleTest9 bit 0 while ReleTest9 bit 1 (relay
+        /// test) is set. An alarm that comes up is an event; the output voltage goes into today's
+        /// data-log record.
         /// </summary>
         private void Medidas(byte[] r)
         {

@@ -83,7 +83,8 @@ namespace Power_Control.Simulador
         /// </summary>
         private void Anota_Data_Log(byte[] r)
         {
-            uint hoje = Compacta(Relogio.Date);
+            DateTime dia = Relogio.Date;
+            uint hoje = Compacta(dia);
             int vout = (r[33] << 8) | r[34];
             for (int pos = Inicio_Data_Log; pos + 42 <= Inicio_Data_Log + (1002 * 42); pos += 42)
             {
@@ -94,7 +95,7 @@ namespace Power_Control.Simulador
                     if (novo)
                     {
                         Array.Clear(Memoria, pos, 42);
-                        Data_Compacta(Relogio.Date, pos);
+                        Data_Compacta(dia, pos);
                     }
                     int max = (Memoria[pos + 8] << 8) | Memoria[pos + 9];
                     int min = (Memoria[pos + 10] << 8) | Memoria[pos + 11];
