@@ -156,6 +156,7 @@ namespace Power_Control
 			{
 				senha = new Senha();
 				senha.ShowDialog();
+				senha.Dispose();
 			}
 		}
 

@@ -325,6 +325,7 @@ namespace Power_Control
             {
                 Senha senha_acesso = new Senha();
                 senha_acesso.ShowDialog();
+                senha_acesso.Dispose();
             }
         }
 

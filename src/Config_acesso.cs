@@ -2141,6 +2141,7 @@ namespace Power_Control
             {
                 Senha frmSenha = new Senha();
                 frmSenha.ShowDialog();
+                frmSenha.Dispose();
             }
         }
 
@@ -2150,6 +2151,7 @@ namespace Power_Control
             {
                 Senha frmSenha = new Senha();
                 frmSenha.ShowDialog();
+                frmSenha.Dispose();
             }
         }
 
@@ -2159,6 +2161,7 @@ namespace Power_Control
             {
                 Senha frmSenha = new Senha();
                 frmSenha.ShowDialog();
+                frmSenha.Dispose();
             }
         }
 
@@ -2168,6 +2171,7 @@ namespace Power_Control
             {
                 Senha frmSenha = new Senha();
                 frmSenha.ShowDialog();
+                frmSenha.Dispose();
             }
         }
 
@@ -2177,6 +2181,7 @@ namespace Power_Control
             {
                 Senha frmSenha = new Senha();
                 frmSenha.ShowDialog();
+                frmSenha.Dispose();
             }
         }
 

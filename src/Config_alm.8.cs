@@ -295,6 +295,7 @@ namespace Power_Control
             {
                 Senha sen = new Senha();
                 sen.ShowDialog();
+                sen.Dispose();
             }
         }
 
@@ -304,6 +305,7 @@ namespace Power_Control
             {
                 Senha sen = new Senha();
                 sen.ShowDialog();
+                sen.Dispose();
             }
         }
 
@@ -313,6 +315,7 @@ namespace Power_Control
             {
                 Senha sen = new Senha();
                 sen.ShowDialog();
+                sen.Dispose();
             }
         }
 
@@ -322,6 +325,7 @@ namespace Power_Control
             {
                 Senha sen = new Senha();
                 sen.ShowDialog();
+                sen.Dispose();
             }
         }
 
@@ -331,6 +335,7 @@ namespace Power_Control
             {
                 Senha sen = new Senha();
                 sen.ShowDialog();
+                sen.Dispose();
             }
         }
 
@@ -340,6 +345,7 @@ namespace Power_Control
             {
                 Senha sen = new Senha();
                 sen.ShowDialog();
+                sen.Dispose();
             }
         }
 

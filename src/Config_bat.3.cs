@@ -493,6 +493,7 @@ namespace Power_Control
 					// and not in tenths.
 					Tabela_bat TBbateria = new Tabela_bat(Convert.ToString(numericUpDownTen_Final.Value));
 					TBbateria.ShowDialog();
+					TBbateria.Dispose();
 				}
 				else 
 				{
@@ -551,6 +552,7 @@ namespace Power_Control
 			{
 				Senha frmSenha = new Senha();
 				frmSenha.ShowDialog();
+				frmSenha.Dispose();
 			}
 		}
 		
@@ -564,6 +566,7 @@ namespace Power_Control
 			{
 				Senha frmSenha = new Senha();
 				frmSenha.ShowDialog();
+				frmSenha.Dispose();
 			}
 		}
 		
@@ -573,6 +576,7 @@ namespace Power_Control
 			{
 				Senha frmSenha = new Senha();
 				frmSenha.ShowDialog();
+				frmSenha.Dispose();
 			}
 		}
 
@@ -582,6 +586,7 @@ namespace Power_Control
 			{
 				Senha frmSenha = new Senha();
 				frmSenha.ShowDialog();
+				frmSenha.Dispose();
 			}
 		}
 		
@@ -591,6 +596,7 @@ namespace Power_Control
 			{
 				Senha frmSenha = new Senha();
 				frmSenha.ShowDialog();
+				frmSenha.Dispose();
 			}
 		}
 		
@@ -600,6 +606,7 @@ namespace Power_Control
 			{
 				Senha frmSenha = new Senha();
 				frmSenha.ShowDialog();
+				frmSenha.Dispose();
 			}
 		}
 		
@@ -609,6 +616,7 @@ namespace Power_Control
 			{
 				Senha frmSenha = new Senha();
 				frmSenha.ShowDialog();
+				frmSenha.Dispose();
 			}
 		}
 		
@@ -618,6 +626,7 @@ namespace Power_Control
 			{
 				Senha frmSenha = new Senha();
 				frmSenha.ShowDialog();
+				frmSenha.Dispose();
 			}
 		}
 		
@@ -627,6 +636,7 @@ namespace Power_Control
 			{
 				Senha frmSenha = new Senha();
 				frmSenha.ShowDialog();
+				frmSenha.Dispose();
 			}
 		}
 		
@@ -636,6 +646,7 @@ namespace Power_Control
 			{
 				Senha frmSenha = new Senha();
 				frmSenha.ShowDialog();
+				frmSenha.Dispose();
 			}
 		}
 

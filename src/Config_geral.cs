@@ -922,6 +922,7 @@ namespace Power_Control
             {
                 Senha senha = new Senha();
                 senha.ShowDialog();
+                senha.Dispose();
             }
         }
 

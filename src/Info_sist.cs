@@ -511,6 +511,7 @@ namespace Power_Control
             {
                 Senha frm_Senha = new Senha();
                 frm_Senha.ShowDialog();
+                frm_Senha.Dispose();
             }
         }
 

@@ -317,7 +317,7 @@ namespace Power_Control
         {
             if (!Var_Global.Senha_OK)
             {
-                new Senha().ShowDialog();
+                using (Senha senha = new Senha()) senha.ShowDialog();
             }
         }
 

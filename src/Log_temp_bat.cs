@@ -1111,6 +1111,7 @@ namespace Power_Control
 			{
 				Senha Senha_Form = new Senha();
 				Senha_Form.ShowDialog();
+				Senha_Form.Dispose();
 			}
 		}
 
@@ -1120,6 +1121,7 @@ namespace Power_Control
 			{
 				Senha Senha_Form = new Senha();
 				Senha_Form.ShowDialog();
+				Senha_Form.Dispose();
 			}
 		}	
 

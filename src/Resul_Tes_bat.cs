@@ -622,6 +622,7 @@ namespace Power_Control
                 {
                     Graf_Bat pgraf = new Graf_Bat(Desc_Tabela, Data_Temp_Ini, Data_Temp_Fim, Posi_Linha);
                     pgraf.ShowDialog();
+                    pgraf.Dispose();
                 }
                 else
                 {
@@ -693,6 +694,7 @@ namespace Power_Control
                 {
                     Graf_Bat pgraf = new Graf_Bat(Desc_Tabela, Data_Temp_Ini, Data_Temp_Fim, Posi_Linha);
                     pgraf.ShowDialog();
+                    pgraf.Dispose();
                 }
                 else
                 {

@@ -68,12 +68,7 @@ namespace Power_Control.Testes
             Programa.Espera(() => !Programa.Na_UI(() => Programa.Controle<Button>(tela, "buttonApl_reles").Enabled));
 
             // A click on the form asks for the password.
-            tela.BeginInvoke(new Action(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tela, new object[] { EventArgs.Empty })));
-            Senha senha = Programa.Tela<Senha>(false);
-            Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<TextBox>(senha, "textBoxSenha").Enabled));
-            Programa.Na_UI(() => Programa.Controle<TextBox>(senha, "textBoxSenha").Text = "1234");
-            Programa.Clica(senha, "buttonLog_on");
-            Programa.Mensagem();
+            Programa.Login("1234", tela);
             Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<Button>(tela, "buttonApl_reles").Enabled));
 
             Muda(tela, "dataGridViewReles", 0, 1, false);

@@ -158,17 +158,26 @@ namespace Power_Control.Testes
         }
 
         /// <summary>
-        /// Logs in through Senha with the unit's password, as a user does.
+        /// Logs in through Senha with the unit's password, as a user does: from the menu, or
+        /// from a click on a locked screen's control. Returns the Senha that opened.
         /// </summary>
-        public static void Login(string senha = "1234")
+        public static Senha Login(string senha = "1234", Control clicado = null)
         {
-            Menu("Senha", "Login");
+            if (clicado == null)
+            {
+                Menu("Senha", "Login");
+            }
+            else
+            {
+                clicado.BeginInvoke(new Action(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(clicado, new object[] { EventArgs.Empty })));
+            }
             Senha tela = Tela<Senha>(false);
             Espera(() => Na_UI(() => Controle<TextBox>(tela, "textBoxSenha").Enabled));
             Na_UI(() => Controle<TextBox>(tela, "textBoxSenha").Text = senha);
             Clica(tela, "buttonLog_on");
             Mensagem();
             Espera(() => !Abertas().Contains(tela));
+            return tela;
         }
 
         /// <summary>

@@ -92,5 +92,25 @@ namespace Power_Control.Testes
             Programa.Login("5678");
             Assert.True(Var_Global.Senha_OK);
         }
+
+        /// <summary>
+        /// A screen's own Senha is disposed once it closes: under Mono an undisposed one is
+        /// finalized later against its disposed owner screen, which ends the program.
+        /// </summary>
+        [Fact]
+        public void Senha_aberta_por_uma_tela_e_descartada_ao_fechar()
+        {
+            Programa.Inicia();
+            Programa.Menu("Configuração", "Alarmes");
+            Config_alm alarmes = Programa.Tela<Config_alm>();
+            Senha senha = Programa.Login("1234", Programa.Controle<TabPage>(alarmes, "tabPageReles"));
+            Programa.Fecha(alarmes);
+            Assert.True(senha.IsDisposed);
+
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Programa.Menu("Configuração", "Retificadores");
+            Programa.Fecha(Programa.Tela<Config_UR>());
+        }
     }
 }
