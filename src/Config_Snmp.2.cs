@@ -54,9 +54,9 @@ namespace Power_Control
                 dataGridViewTraps.Rows.Insert(14, new object[] { RES6 });
                 dataGridViewTraps.Rows.Insert(15, new object[] { RES7 });
                 dataGridViewTraps.Rows.Insert(16, new object[] { RES8 });
-                // Rows 17 to 19 exist only for models 18, 19, 20 and 25. Models 18 to 20 get the
-                // fan-group labels and model 25 gets the UDQ labels. For any other model nothing
-                // is placed at 17 to 19, so the insert at index 20 no longer matches the row
+                // Rows 17 to 19 carry alarm labels only for models 18, 19, 20 and 25. Models 18 to
+                // 20 get the fan-group labels and model 25 gets the UDQ labels. For any other model
+                // rows 17 to 19 are left blank, so the insert at index 20 still matches the row
                 // count.
                 if ((Var_Global.Cod_Uscc == 18) || (Var_Global.Cod_Uscc == 19) || (Var_Global.Cod_Uscc == 20))
                 {                    
@@ -69,6 +69,12 @@ namespace Power_Control
                     dataGridViewTraps.Rows.Insert(17, new object[] { "Falha UDQ 1" });
                     dataGridViewTraps.Rows.Insert(18, new object[] { "Falha UDQ 2" });
                     dataGridViewTraps.Rows.Insert(19, new object[] { "Falha UDQ 3" });
+                }
+                else
+                {
+                    dataGridViewTraps.Rows.Insert(17, new object[] { "" });
+                    dataGridViewTraps.Rows.Insert(18, new object[] { "" });
+                    dataGridViewTraps.Rows.Insert(19, new object[] { "" });
                 }
                 // From here on, the rows keep fixed positions, and the locking block below relies
                 // on them. Row 23 is contactor 2, rows 26 and 27 are delta symmetry, row 33 is
@@ -133,6 +139,12 @@ namespace Power_Control
                     dataGridViewTraps.Rows.Insert(18, new object[] { "Falla Grupo Vent. 2"});
                     dataGridViewTraps.Rows.Insert(19, new object[] { "Falla Grupo Vent. 3"});
                 }
+                else
+                {
+                    dataGridViewTraps.Rows.Insert(17, new object[] { "" });
+                    dataGridViewTraps.Rows.Insert(18, new object[] { "" });
+                    dataGridViewTraps.Rows.Insert(19, new object[] { "" });
+                }
                 dataGridViewTraps.Rows.Insert(20, new object[] { "Temperatura Alta" });
                 dataGridViewTraps.Rows.Insert(21, new object[] { "Temperatura Baja" });
                 dataGridViewTraps.Rows.Insert(22, new object[] { "Falla Contactor 1" });
@@ -187,6 +199,12 @@ namespace Power_Control
                     dataGridViewTraps.Rows.Insert(17, new object[] { "Fan Gr. 1 Fail/Ext" });
                     dataGridViewTraps.Rows.Insert(18, new object[] { "Fan Group 2 Fail"});
                     dataGridViewTraps.Rows.Insert(19, new object[] { "Fan Group 3 Fail"});
+                }
+                else
+                {
+                    dataGridViewTraps.Rows.Insert(17, new object[] { "" });
+                    dataGridViewTraps.Rows.Insert(18, new object[] { "" });
+                    dataGridViewTraps.Rows.Insert(19, new object[] { "" });
                 }
                 dataGridViewTraps.Rows.Insert(20, new object[] { "High Temperature" });
                 dataGridViewTraps.Rows.Insert(21, new object[] { "Low Temperature" });
