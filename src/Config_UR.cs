@@ -250,12 +250,14 @@ namespace Power_Control
                 Sobr_Intl = (System.Convert.ToByte((numericUpDownSobr_Intr.Value * 10) % 256));
                 Qtd_urs = System.Convert.ToByte(System.Convert.ToInt16(numericUpDownQtd_urs.Value));
 
-                Par_Seq = System.Convert.ToByte(System.Convert.ToInt16(numericUpDown_Par_Seq.Value));
-                if (checkBoxHab_Efici.Checked == true)
+                // Only codes 20 and 25 load these controls; otherwise bytes 25 and 38 stay as read.
+                bool carregado = (Var_Global.Cod_Uscc == 20) || (Var_Global.Cod_Uscc == 25);
+                Par_Seq = carregado ? System.Convert.ToByte(System.Convert.ToInt16(numericUpDown_Par_Seq.Value)) : Var_Global.INreportConfigUS[38];
+                if (carregado && checkBoxHab_Efici.Checked == true)
                 {
                     enable = System.Convert.ToByte(enable | 0x01);                  // Habilita Eficiência 
                 }
-                else
+                else if (carregado)
                 {
                     enable = System.Convert.ToByte(enable & 0xFE);
                 }
