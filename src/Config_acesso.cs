@@ -372,10 +372,9 @@ namespace Power_Control
 		                    checkBoxHab_TRA_3.Checked = true;
 
 	                    // Byte 39 is the auto-lock delay in seconds. The control only accepts 5 to
-	                    // 240, and a value outside that range throws from the Value setter.
-	                    // Nothing in this method catches that exception.
+	                    // 240, so a value outside that range is held to the nearest limit.
 	                    aux_decimal = Convert.ToDecimal(Var_Global.INreportConfigUS[39]);
-	                    numericUpDownAuto_Trava.Value = aux_decimal;
+	                    numericUpDownAuto_Trava.Value = Math.Max(numericUpDownAuto_Trava.Minimum, Math.Min(numericUpDownAuto_Trava.Maximum, aux_decimal));
 	
 	                    // This is called once more after all three boxes are set, because the
 	                    // order of the CheckedChanged events above can leave the tab states out of
@@ -1801,6 +1800,8 @@ namespace Power_Control
 				        Var_Global.QTD_bytes = 0x32;
 				        Var_Global.Qtd_Env_EEPROM = 0;
 				        Var_Global.Qtd_Ult_Env_EEPROM = 0x32;
+
+				        this.Enabled = false;
                     }
                 }
                 else
@@ -1844,6 +1845,8 @@ namespace Power_Control
 				        Var_Global.QTD_bytes = 0x32;
 				        Var_Global.Qtd_Env_EEPROM = 0;
 				        Var_Global.Qtd_Ult_Env_EEPROM = 0x32;
+
+				        this.Enabled = false;
                     }
                 }
                 else
