@@ -66,6 +66,10 @@ namespace Power_Control
                     dataGridViewReles.Rows.Insert(18, "Falha Grupo Vent. 2");
                     dataGridViewReles.Rows.Insert(19, "Falha Grupo Vent. 3");
                 }
+                else
+                {
+                    dataGridViewReles.Rows.Insert(17, 3);
+                }
 
                 // Rows 20 to 39 are the same for every model.
                 dataGridViewReles.Rows.Insert(20, "Temperatura Alta");
@@ -211,6 +215,10 @@ namespace Power_Control
                     dataGridViewReles.Rows.Insert(18, "Falla Grupo Vent. 2");
                     dataGridViewReles.Rows.Insert(19, "Falla Grupo Vent. 3");
                 }
+                else
+                {
+                    dataGridViewReles.Rows.Insert(17, 3);
+                }
 
                 dataGridViewReles.Rows.Insert(20, "Temperatura Alta");
                 dataGridViewReles.Rows.Insert(21, "Temperatura Baja");
@@ -349,6 +357,10 @@ namespace Power_Control
                     dataGridViewReles.Rows.Insert(17, "Fan Gr. 1 Fail/Ext");
                     dataGridViewReles.Rows.Insert(18, "Fan Group 2 Fail");
                     dataGridViewReles.Rows.Insert(19, "Fan Group 3 Fail");
+                }
+                else
+                {
+                    dataGridViewReles.Rows.Insert(17, 3);
                 }
 
                 dataGridViewReles.Rows.Insert(20, "High Temperature");
