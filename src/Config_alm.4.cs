@@ -46,8 +46,8 @@ namespace Power_Control
                 // next starts at 17.
                 this.dataGridViewBuzina.Rows.Insert(0x10, new object[] { this.textBoxRes8.Text });
                 // Rows 17 to 19 depend on the model. Code 0x19 gets three UDQ alarms. Codes 0x12,
-                // 0x13 and 20 get three fan group alarms. Any other code inserts nothing here, so
-                // the next insert at index 20 is made on a grid that holds only 17 rows.
+                // 0x13 and 20 get three fan group alarms. Any other code gets three blank rows, so
+                // the next insert at index 20 is made on a grid that holds 20 rows.
                 if (Var_Global.Cod_Uscc == 0x19)
                 {
                     this.dataGridViewBuzina.Rows.Insert(0x11, new object[] { "Falha UDQ 1" });
@@ -61,6 +61,10 @@ namespace Power_Control
                     this.dataGridViewBuzina.Rows.Insert(0x11, new object[] { "Falha Gr. Vent. 1/Ext" });
                     this.dataGridViewBuzina.Rows.Insert(0x12, new object[] { "Falha Grupo Vent. 2" });
                     this.dataGridViewBuzina.Rows.Insert(0x13, new object[] { "Falha Grupo Vent. 3" });
+                }
+                else
+                {
+                    this.dataGridViewBuzina.Rows.Insert(0x11, 3);
                 }
                 // From here on the indices are fixed, counting from 20 to 0x25, which is 37. When
                 // all three model rows are present, the table holds 38 alarms.
@@ -196,9 +200,10 @@ namespace Power_Control
                     this.dataGridViewBuzina.Rows.Insert(0x12, new object[] { "Falla Grupo Vent. 2" });
                     this.dataGridViewBuzina.Rows.Insert(0x13, new object[] { "Falla Grupo Vent. 3" });
                 }
-                this.dataGridViewBuzina.Rows.Insert(0x11, new object[] { "Falla Gr. Vent. 1/Ext" });
-                this.dataGridViewBuzina.Rows.Insert(0x12, new object[] { "Falla Grupo Vent. 2" });
-                this.dataGridViewBuzina.Rows.Insert(0x13, new object[] { "Falla Grupo Vent. 3" });
+                else
+                {
+                    this.dataGridViewBuzina.Rows.Insert(0x11, 3);
+                }
                 this.dataGridViewBuzina.Rows.Insert(20, new object[] { "Temperatura Alta" });
                 this.dataGridViewBuzina.Rows.Insert(0x15, new object[] { "Temperatura Baja" });
                 this.dataGridViewBuzina.Rows.Insert(0x16, new object[] { "Falla Contactor 1" });
@@ -309,7 +314,7 @@ namespace Power_Control
                 this.dataGridViewBuzina.Rows.Insert(15, new object[] { this.textBoxRes7.Text });
                 this.dataGridViewBuzina.Rows.Insert(0x10, new object[] { this.textBoxRes8.Text });
                 // The same model rule as the other branches: UDQ rows for 0x19, fan group rows for
-                // 0x12, 0x13 and 20, and nothing for any other code.
+                // 0x12, 0x13 and 20, and blank rows for any other code.
                 if (Var_Global.Cod_Uscc == 0x19)
                 {
                     this.dataGridViewBuzina.Rows.Insert(0x11, new object[] { "UDQ 1 Fail" });
@@ -321,6 +326,10 @@ namespace Power_Control
                     this.dataGridViewBuzina.Rows.Insert(0x11, new object[] { "Fan Gr. 1 Fail/Ext" });
                     this.dataGridViewBuzina.Rows.Insert(0x12, new object[] { "Fan Group 2 Fail" });
                     this.dataGridViewBuzina.Rows.Insert(0x13, new object[] { "Fan Group 3 Fail" });
+                }
+                else
+                {
+                    this.dataGridViewBuzina.Rows.Insert(0x11, 3);
                 }
                 this.dataGridViewBuzina.Rows.Insert(20, new object[] { "High Temperature" });
                 this.dataGridViewBuzina.Rows.Insert(0x15, new object[] { "Low Temperature" });
