@@ -37,9 +37,9 @@ namespace Power_Control
                     // so each offset counts from 1 January of year 1.
                     DateTime myDateBat = DateTime.MinValue;
                     // A NumericUpDown throws ArgumentOutOfRangeException when a decoded value
-                    // falls outside its Minimum..Maximum. The catch below then shows the message.
-                    // timerBat.Enabled = false is skipped, so the whole decode runs again on the
-                    // next tick.
+                    // falls outside its Minimum..Maximum. The catch below then stops the timer
+                    // and shows the message, so the decode does not run again on the next
+                    // tick.
                     try
                     {
                         // Models 18 and 19 have no shunt fields. Their final test voltage is shown
@@ -854,12 +854,13 @@ namespace Power_Control
                         // Called again last. Senha_OK only changes panels when
                         // panelTaxa_ct.Enabled disagrees with the password state.
                         Senha_OK();
-                        // Stops the polling only after a decode with no exception.
+                        // Stops the polling after a decode with no exception.
                         timerBat.Enabled = false;
                         tabControlBat.Visible = true;
                     }
                     catch (Exception x)
                     {
+                        timerBat.Enabled = false;
                         MessageBox.Show(x.Message);
                     }
                    
