@@ -892,7 +892,7 @@ namespace Power_Control
 				// The grid holds at most 15 bands, the number the loader reads.
 				if (dataGridViewLog_temp_bat.Rows.Count<15)
 				{
-					if (Posi_Linha>=0)
+					if (Posi_Linha>=0 && Posi_Linha<dataGridViewLog_temp_bat.Rows.Count)
 					{
 						// On an empty grid the row goes at Posi_Linha. Otherwise it goes just
 						// below the selected row.
