@@ -36,7 +36,7 @@ namespace Power_Control
         /// Each row pairs a serial number (column 0) with its plant position 1 to 48 (column 1).
         /// Row index is position minus one, so rows 0 to 2 are filled by Carrega_URS_1_3, rows 3 to
         /// 5 by Carrega_URS_4_6, and so on. A position whose serial reads zero is never written, so
-        /// its row keeps whatever it held before.
+        /// its row stays zero after each refresh clears the table.
         /// </summary>
         int[,] NumS_Pos = new int[48,2];    // Nº do retificador com relação a Posição - Variável 1: NºSérie (0), 2: Posição (1)
 
@@ -1316,6 +1316,7 @@ namespace Power_Control
                 // Without this reset, each tick would append below the previous rows instead of
                 // overwriting them.
                 Pos_grid = 0;
+                Array.Clear(NumS_Pos, 0, NumS_Pos.Length);
                 Carrega_URS_1_3();
 				Carrega_URS_4_6();
                 Carrega_URS_7_9();
