@@ -461,7 +461,7 @@ private IContainer components;
 						{
 							text = "";
 						}
-						if (text == "" || Convert.ToInt32(text) <= 0 || Convert.ToInt32(text) > 10000)
+						if (text == "" || text.TrimStart('0').Length > 5 || Convert.ToInt32(text) <= 0 || Convert.ToInt32(text) > 10000)
 						{
 							MessageBox.Show(Func_msg.Msg_Temp_Tab_Bat(Convert.ToInt32((int)Var_Global.INreportConfigUS[26] & 3)), "Power Control");
 							text = "";
