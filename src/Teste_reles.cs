@@ -522,6 +522,10 @@ namespace Power_Control {
                     pictureBoxTes_rel9_nf.Visible = false;
                     pictureBoxTes_rel9_na.Visible = true;
                 } 
+                if (Var_Global.Cod_Uscc == 18) { //NP: relé 10 usa o mesmo bit
+                    pictureBoxTes_rel10_nf.Visible = pictureBoxTes_rel9_nf.Visible;
+                    pictureBoxTes_rel10_na.Visible = pictureBoxTes_rel9_na.Visible;
+                }
             } else {
                 MessageBox.Show((Func_msg.Msg_Config_Erro(Convert.ToInt32(Var_Global.INreportConfigUS[26] & 0x03))
                                              ), "Power Control");
@@ -536,8 +540,8 @@ namespace Power_Control {
             if(Var_Global.ErroLoad == 0) {
                 if(pictureBoxTes_rel10_na.Visible == true) {
                     // Relays 9 and 10 share bit 0x01 of ReleTest9, so this click changes the same
-                    // bit as the relay 9 button. After a click the two pictures can disagree with
-                    // that shared bit.
+                    // bit as the relay 9 button. Both pictures are updated to match that shared
+                    // bit.
                     Var_Global.ReleTest9 &= 0xFE;
                     pictureBoxTes_rel10_nf.Visible = true;
                     pictureBoxTes_rel10_na.Visible = false;
@@ -546,6 +550,8 @@ namespace Power_Control {
                     pictureBoxTes_rel10_nf.Visible = false;
                     pictureBoxTes_rel10_na.Visible = true;
                 } 
+                pictureBoxTes_rel9_nf.Visible = pictureBoxTes_rel10_nf.Visible;
+                pictureBoxTes_rel9_na.Visible = pictureBoxTes_rel10_na.Visible;
             } else {
                 MessageBox.Show((Func_msg.Msg_Config_Erro(Convert.ToInt32(Var_Global.INreportConfigUS[26] & 0x03)) 
                                              ), "Power Control");
