@@ -49,9 +49,9 @@ namespace Power_Control
                 dataGridViewSeveri.Rows.Insert(14, textBoxRes6.Text);
                 dataGridViewSeveri.Rows.Insert(15, textBoxRes7.Text);
                 dataGridViewSeveri.Rows.Insert(16, textBoxRes8.Text);
-                // Rows 17 to 19 are inserted only for the models tested here. The insert at index
-                // 20 needs the grid to already hold 20 rows. So the rest of the method depends on
-                // Cod_Uscc matching one of these models.
+                // Rows 17 to 19 are named only for the models tested here; any other model gets
+                // three blank rows, since the insert at index 20 needs the grid to already hold 20
+                // rows.
                 if (Var_Global.Cod_Uscc == (int)CodUsc.USCC25)
                 {
                     dataGridViewSeveri.Rows.Insert(17, "Falha UDQ 1");
@@ -65,6 +65,10 @@ namespace Power_Control
                     dataGridViewSeveri.Rows.Insert(17, "Falha Gr. Vent. 1/Ext");
                     dataGridViewSeveri.Rows.Insert(18, "Falha Grupo Vent. 2");
                     dataGridViewSeveri.Rows.Insert(19, "Falha Grupo Vent. 3");
+                }
+                else
+                {
+                    dataGridViewSeveri.Rows.Insert(17, 3);
                 }
                 // From row 20 onward the names are the same for every model. Only the lock lists
                 // below differ.
@@ -197,6 +201,10 @@ namespace Power_Control
                     dataGridViewSeveri.Rows.Insert(18, "Falla Grupo Vent. 2");
                     dataGridViewSeveri.Rows.Insert(19, "Falla Grupo Vent. 3");
                 }
+                else
+                {
+                    dataGridViewSeveri.Rows.Insert(17, 3);
+                }
                 dataGridViewSeveri.Rows.Insert(20, "Temperatura Alta");
                 dataGridViewSeveri.Rows.Insert(21, "Temperatura Baja");
                 dataGridViewSeveri.Rows.Insert(22, "Falla Contactor 1");
@@ -319,6 +327,10 @@ namespace Power_Control
                     dataGridViewSeveri.Rows.Insert(17, "Fan Gr. 1 Fail/Ext");
                     dataGridViewSeveri.Rows.Insert(18, "Fan Group 2 Fail");
                     dataGridViewSeveri.Rows.Insert(19, "Fan Group 3 Fail");
+                }
+                else
+                {
+                    dataGridViewSeveri.Rows.Insert(17, 3);
                 }
                 dataGridViewSeveri.Rows.Insert(20, "High Temperature");
                 dataGridViewSeveri.Rows.Insert(21, "Low Temperature");
