@@ -876,7 +876,7 @@ private IContainer components;
 				// At most 58 rows: a new row is only allowed while the count is 57 or less.
 				if (dataGridViewTab_Bat_Conf.Rows.Count <= 57)
 				{
-					if (Posi_Linha >= 0)
+					if (Posi_Linha >= 0 && Posi_Linha < dataGridViewTab_Bat_Conf.Rows.Count)
 					{
 						if (dataGridViewTab_Bat_Conf.Rows.Count == 0)
 						{
