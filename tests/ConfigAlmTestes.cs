@@ -225,5 +225,34 @@ namespace Power_Control.Testes
             Assert.True(Programa.Na_UI(() => Programa.Controle<CheckBox>(tela, "checkBoxHab_gera").Checked));
             Fecha(tela);
         }
+    
+
+        private static int Linhas(Form tela, string grade)
+        {
+            return Programa.Na_UI(() => Programa.Controle<DataGridView>(tela, grade).Rows.Count);
+        }
+
+        [Fact]
+        public void Tabelas_tem_as_linhas_de_cada_modelo_e_idioma()
+        {
+            Programa.Inicia();
+            // Model 22 names no rows 17 to 19: they stay blank and every grid keeps its length.
+            Programa.Modelo(22);
+            Config_alm tela = Abre();
+            Assert.Equal(40, Linhas(tela, "dataGridViewReles"));
+            Assert.Equal(34, Linhas(tela, "dataGridViewSeveri"));
+            Assert.Equal(38, Linhas(tela, "dataGridViewBuzina"));
+            Assert.Null(Celula(tela, "dataGridViewBuzina", 17, 0));
+            Assert.Equal("Temperatura Alta", Celula(tela, "dataGridViewBuzina", 20, 0));
+            Fecha(tela);
+
+            // In Spanish, model 25: the UDQ rows, once.
+            Programa.Unidade.ConfigUS[26] = Convert.ToByte((Programa.Unidade.ConfigUS[26] & 0xFC) | 1);
+            Programa.Modelo(25);
+            tela = Abre();
+            Assert.Equal(38, Linhas(tela, "dataGridViewBuzina"));
+            Assert.Equal("Falla UDQ 1", Celula(tela, "dataGridViewBuzina", 17, 0));
+            Fecha(tela);
+        }
     }
 }

@@ -132,6 +132,12 @@ namespace Power_Control.Testes
             Assert.Equal(Func_msg.Msg_Temp_Tab_Bat(0), Programa.Mensagem());
             Assert.Equal(Func_msg.Msg_Valor_Branco(0), Programa.Mensagem());
             Assert.Equal(Func_msg.Msg_Tab_Erro(0), Programa.Mensagem());
+            // Too many digits for an int: the same refusal, not an overflow.
+            Celula(tela, 0, 1, "99999999999");
+            Programa.Clica(tela, "buttonApl_Config_Tab");
+            Assert.Equal(Func_msg.Msg_Temp_Tab_Bat(0), Programa.Mensagem());
+            Assert.Equal(Func_msg.Msg_Valor_Branco(0), Programa.Mensagem());
+            Assert.Equal(Func_msg.Msg_Tab_Erro(0), Programa.Mensagem());
             Celula(tela, 0, 1, "45");
             Celula(tela, 1, 2, "6600");
             Programa.Clica(tela, "buttonApl_Config_Tab");
@@ -181,6 +187,20 @@ namespace Power_Control.Testes
             Assert.Equal("00 1E 03 84 00 3C 02 26 00 B4 00 F0 01 2C 00 A0 00 00", BitConverter.ToString(m, 0x3412, 18).Replace('-', ' '));
             File.Delete(arquivo);
             Fecha_Tudo();
+        }
+    
+
+        [Fact]
+        public void Baterias_com_valor_fora_da_faixa_avisa_uma_vez_so()
+        {
+            Programa.Inicia();
+            // ConfigBat[10]: the recharge percentage, 30 to 180.
+            Programa.Unidade.ConfigBat[10] = 0;
+            Programa.Na_UI(() => Var_Global.InOUTcontrol = 18);
+            Programa.Espera(() => (Var_Global.InOUTcontrol == 0) && (Var_Global.INreportConfigBat[10] == 0));
+            Programa.Menu("Configuração", "Baterias");
+            Programa.Mensagem();
+            Assert.Throws<TimeoutException>(() => Programa.Mensagem(ms: 1500));
         }
     }
 }

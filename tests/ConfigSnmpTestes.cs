@@ -203,5 +203,18 @@ namespace Power_Control.Testes
             Assert.Equal("avisos          ", Programa.Na_UI(() => Programa.Controle<TextBox>(tela, "textBoxTrap").Text));
             Assert.Equal("escrita         ", Programa.Na_UI(() => Programa.Controle<TextBox>(tela, "textBoxWrite").Text));
         }
+    
+
+        [Fact]
+        public void Traps_de_um_modelo_sem_linhas_proprias_mantem_as_posicoes()
+        {
+            Programa.Inicia();
+            Programa.Modelo(22);
+            Config_Snmp tela = Abre();
+            DataGridView grade = Programa.Controle<DataGridView>(tela, "dataGridViewTraps");
+            Assert.Equal(40, Programa.Na_UI(() => grade.Rows.Count));
+            Assert.Equal("Temperatura Alta", Programa.Celula(grade, 20, 0));
+            Programa.Fecha(tela);
+        }
     }
 }

@@ -146,5 +146,25 @@ namespace Power_Control.Testes
             Assert.Equal(0x60, Programa.Unidade.ConfigBat[7]);
             Programa.Fecha(tela);
         }
+    
+
+        [Fact]
+        public void Retificadores_no_modelo_18_mantem_sequencia_e_eficiencia_que_nao_mostra()
+        {
+            Programa.Inicia();
+            // ConfigUS[38] = 2 (start sequence), bit 0 of [25] set (efficiency).
+            Programa.Unidade.ConfigUS[25] |= 0x01;
+            Programa.Modelo(18);
+            Programa.Login();
+            Programa.Menu("Configuração", "Retificadores");
+            Config_UR tela = Programa.Tela<Config_UR>();
+            Programa.Espera(() => Programa.Na_UI(() => Programa.Controle<Button>(tela, "buttonApl_retif").Enabled));
+            Programa.Clica(tela, "buttonApl_retif");
+            Assert.Equal(Func_msg.Msg_Config_OK(0), Programa.Mensagem());
+            Programa.Espera(() => Var_Global.InOUTcontrol == 0);
+            Assert.Equal(2, Programa.Unidade.ConfigUS[38]);
+            Assert.Equal(0xC1, Programa.Unidade.ConfigUS[25]);
+            Programa.Fecha(tela);
+        }
     }
 }

@@ -239,5 +239,19 @@ namespace Power_Control.Testes
                 Programa.Espera(() => Programa.Abertas().Length == 1);
             }
         }
+    
+
+        [Fact]
+        public void Config_acesso_com_atraso_zero_na_unidade_carrega_com_o_minimo()
+        {
+            Programa.Inicia();
+            Programa.Unidade.ConfigUS[39] = 0;
+            Programa.Na_UI(() => Var_Global.InOUTcontrol = 17);
+            Programa.Espera(() => (Var_Global.InOUTcontrol == 0) && (Var_Global.INreportConfigUS[39] == 0));
+            Config_acesso tela = Abre_Acesso();
+            Assert.Equal(5m, Programa.Valor(tela, "numericUpDownAuto_Trava"));
+            Assert.Equal("0012345678", Texto(tela, "textBoxTR1_Card1"));
+            Programa.Fecha(tela);
+        }
     }
 }

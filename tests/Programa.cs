@@ -219,6 +219,17 @@ namespace Power_Control.Testes
             Espera(() => !Abertas().Contains(dialogo));
         }
 
+        /// <summary>
+        /// The unit becomes another model (ConfigUS[44]) and the program reads its configuration
+        /// again.
+        /// </summary>
+        public static void Modelo(int codigo)
+        {
+            Unidade.ConfigUS[44] = Convert.ToByte(codigo);
+            Na_UI(() => Var_Global.InOUTcontrol = 17);
+            Espera(() => (Var_Global.InOUTcontrol == 0) && (Var_Global.Cod_Uscc == codigo));
+        }
+
         public static string Celula(DataGridView grade, int linha, int coluna)
         {
             return Na_UI(() => Convert.ToString(grade.Rows[linha].Cells[coluna].Value));

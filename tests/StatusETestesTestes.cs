@@ -53,17 +53,6 @@ namespace Power_Control.Testes
         }
 
         /// <summary>
-        /// The unit becomes another model (ConfigUS[44]) and the program reads its configuration
-        /// again.
-        /// </summary>
-        private static void Modelo(int codigo)
-        {
-            Programa.Unidade.ConfigUS[44] = Convert.ToByte(codigo);
-            Programa.Na_UI(() => Var_Global.InOUTcontrol = 17);
-            Programa.Espera(() => (Var_Global.InOUTcontrol == 0) && (Var_Global.Cod_Uscc == codigo));
-        }
-
-        /// <summary>
         /// Clicks the button cell of a grid row, as the grid raises it for a mouse click.
         /// </summary>
         private static void Clica_Celula(Form tela, DataGridView grade, int linha)
@@ -216,7 +205,7 @@ namespace Power_Control.Testes
         public void Teste_sist_carga_especial_no_modelo_25()
         {
             Programa.Inicia();
-            Modelo(25);
+            Programa.Modelo(25);
             Teste_sist tela = Abre<Teste_sist>("Testes", "Sistema");
             Assert.True(Visivel(tela, "buttonTes_esp"));
             Assert.False(Visivel(tela, "buttonZeraCapBat"));
@@ -237,7 +226,7 @@ namespace Power_Control.Testes
         public void Teste_sist_zera_o_contador_Ah_no_modelo_18()
         {
             Programa.Inicia();
-            Modelo(18);
+            Programa.Modelo(18);
             Teste_sist tela = Abre<Teste_sist>("Testes", "Sistema");
             Assert.False(Visivel(tela, "buttonTes_esp"));
             Programa.Clica(tela, "buttonZeraCapBat");
