@@ -461,7 +461,7 @@ private IContainer components;
 						{
 							text = "";
 						}
-						if (text == "" || Convert.ToInt32(text) <= 0 || Convert.ToInt32(text) > 10000)
+						if (text == "" || text.TrimStart('0').Length > 5 || Convert.ToInt32(text) <= 0 || Convert.ToInt32(text) > 10000)
 						{
 							MessageBox.Show(Func_msg.Msg_Temp_Tab_Bat(Convert.ToInt32((int)Var_Global.INreportConfigUS[26] & 3)), "Power Control");
 							text = "";
@@ -876,7 +876,7 @@ private IContainer components;
 				// At most 58 rows: a new row is only allowed while the count is 57 or less.
 				if (dataGridViewTab_Bat_Conf.Rows.Count <= 57)
 				{
-					if (Posi_Linha >= 0)
+					if (Posi_Linha >= 0 && Posi_Linha < dataGridViewTab_Bat_Conf.Rows.Count)
 					{
 						if (dataGridViewTab_Bat_Conf.Rows.Count == 0)
 						{
