@@ -818,7 +818,7 @@ namespace Power_Control
          this.buttonApl_Gera.TabIndex = 57;
          this.buttonApl_Gera.Text = "Aplicar";
          this.buttonApl_Gera.UseVisualStyleBackColor = true;
-         this.buttonApl_Gera.Click += new System.EventHandler(this.button1_Click);
+         this.buttonApl_Gera.Click += new System.EventHandler(this.buttonApl_Gera_Click);
          // 
          // panelGerador
          // 

@@ -169,7 +169,7 @@ namespace Power_Control
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonApl_Gera_Click(object sender, EventArgs e)
         {
             // Both bytes start from the current configuration, so only the bits changed below
             // differ from what the device reported.

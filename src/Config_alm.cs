@@ -311,7 +311,7 @@ namespace Power_Control
                         }
 
                         // Generator: bits 1 to 3 of byte 25 pick the input Res1..Res8 (0 to 7),
-                        // bit 7 of byte 26 enables the alarm; the inverse of button1_Click.
+                        // bit 7 of byte 26 enables the alarm; the inverse of buttonApl_Gera_Click.
                         RadioButton[] gerador = { radioButtonRes1, radioButtonRes2, radioButtonRes3, radioButtonRes4,
                                                   radioButtonRes5, radioButtonRes6, radioButtonRes7, radioButtonRes8 };
                         gerador[(Var_Global.INreportConfigUS[25] >> 1) & 0x07].Checked = true;
