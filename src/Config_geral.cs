@@ -561,20 +561,20 @@ namespace Power_Control
         /// </summary>
         private void buttonApl_geral_Click(object sender, EventArgs e)
         {
-            byte num;
-            byte num2;
-            byte num3;
-            byte num4;
-            byte num5;
-            byte num6;
-            byte num7;
-            byte num8;
-            byte num9;
-            byte num10;
-            byte num11;
-            byte num12;
-            byte num13;
-            byte num14;
+            byte Sobr_ten_cc_h;
+            byte Sobr_ten_cc_l;
+            byte Sub_entr;
+            byte Sob_entr_h;
+            byte Sob_entr_l;
+            byte Qtd_urs;
+            byte Flags_1a;
+            byte Flags_2a;
+            byte Bt_Desc_h;
+            byte Bt_Desc_l;
+            byte Flut_ano_alt_h;
+            byte Flut_ano_alt_l;
+            byte Flut_anor_baix_h;
+            byte Flut_anor_baix_l;
             if (((Var_Global.Cod_Uscc == 0x12) || (Var_Global.Cod_Uscc == 0x13)) || (Var_Global.Cod_Uscc == 20))
             {
                 try
@@ -583,47 +583,47 @@ namespace Power_Control
                     // one. Otherwise the user gets a message.
                     if (this.numericUpDownFlut_ano_alt.Value > this.numericUpDownFlut_anor_baix.Value)
                     {
-                        num = Var_Global.INreportConfigUS[9];
-                        num7 = Var_Global.INreportConfigUS[0x1a];
-                        num8 = Var_Global.INreportConfigUS[0x2a];
-                        num11 = Var_Global.INreportConfigBat[0x34];
-                        num13 = Var_Global.INreportConfigBat[0x36];
+                        Sobr_ten_cc_h = Var_Global.INreportConfigUS[9];
+                        Flags_1a = Var_Global.INreportConfigUS[0x1a];
+                        Flags_2a = Var_Global.INreportConfigUS[0x2a];
+                        Flut_ano_alt_h = Var_Global.INreportConfigBat[0x34];
+                        Flut_anor_baix_h = Var_Global.INreportConfigBat[0x36];
                         // Clears only the two magnitude bits of byte 9, so the other bits read
                         // from the device are kept.
-                        num = (byte)(num & (-4));
+                        Sobr_ten_cc_h = (byte)(Sobr_ten_cc_h & (-4));
                         // The shown value is negative, so the high part is negated back to a
                         // magnitude. Example: -60.0 gives -600/256 = -2.34, truncated to -2,
                         // negated to 2. The low byte is -600 % 256 = -88, negated to 88.
-                        num = (byte)(num | ((byte)(((short)((this.numericUpDownSobr_ten_cc.Value * new decimal(10)) / 256M)) * -1) & 3));
-                        num2 = (byte)(((this.numericUpDownSobr_ten_cc.Value * 10M) % 256M) * -1M);
+                        Sobr_ten_cc_h = (byte)(Sobr_ten_cc_h | ((byte)(((short)((this.numericUpDownSobr_ten_cc.Value * new decimal(10)) / 256M)) * -1) & 3));
+                        Sobr_ten_cc_l = (byte)(((this.numericUpDownSobr_ten_cc.Value * 10M) % 256M) * -1M);
                         if (this.checkBoxMant_Alr.Checked)
                         {
-                            num = (byte)(num | 0x80);
+                            Sobr_ten_cc_h = (byte)(Sobr_ten_cc_h | 0x80);
                         }
                         else
                         {
-                            num = (byte)(num & 0x7f);
+                            Sobr_ten_cc_h = (byte)(Sobr_ten_cc_h & 0x7f);
                         }
-                        num3 = (byte)this.numericUpDownSub_entr.Value;
-                        num4 = (byte)((short)(this.numericUpDownSob_entr.Value / 256M));
-                        num5 = (byte)(this.numericUpDownSob_entr.Value % 256M);
+                        Sub_entr = (byte)this.numericUpDownSub_entr.Value;
+                        Sob_entr_h = (byte)((short)(this.numericUpDownSob_entr.Value / 256M));
+                        Sob_entr_l = (byte)(this.numericUpDownSob_entr.Value % 256M);
                         if (this.checkBoxSensorFase.Checked)
                         {
-                            num7 = (byte)(num7 | 0x10);
+                            Flags_1a = (byte)(Flags_1a | 0x10);
                         }
                         else
                         {
-                            num7 = (byte)(num7 & 0xef);
+                            Flags_1a = (byte)(Flags_1a & 0xef);
                         }
                         if (this.checkBoxAssimetria.Checked)
                         {
-                            num7 = (byte)(num7 | 8);
+                            Flags_1a = (byte)(Flags_1a | 8);
                         }
                         else
                         {
-                            num7 = (byte)(num7 & 0xf7);
+                            Flags_1a = (byte)(Flags_1a & 0xf7);
                         }
-                        num6 = (byte)this.numericUpDownQtd_urs.Value;
+                        Qtd_urs = (byte)this.numericUpDownQtd_urs.Value;
                         // The selection is compared by reference with the list entries. If nothing
                         // is selected, neither branch runs and the input-type bits keep their read
                         // values.
@@ -631,63 +631,63 @@ namespace Power_Control
                         {
                             // Mono-phase clears both possible input-type bits, whichever layout
                             // the model uses.
-                            num8 = (byte)(num8 & 0xfe);
-                            num7 = (byte)(num7 & 0xfb);
+                            Flags_2a = (byte)(Flags_2a & 0xfe);
+                            Flags_1a = (byte)(Flags_1a & 0xfb);
                         }
                         if (this.comboBoxtp_entr.SelectedItem == this.comboBoxtp_entr.Items[1])
                         {
                             if ((Var_Global.Cod_Uscc == 0x13) || (Var_Global.Cod_Uscc == 0x12))
                             {
-                                num7 = (byte)(num7 | 4);
+                                Flags_1a = (byte)(Flags_1a | 4);
                             }
                             else
                             {
-                                num8 = (byte)(num8 | 1);
+                                Flags_2a = (byte)(Flags_2a | 1);
                             }
                         }
                         // The high part goes into the low 2 bits of byte 0x34 and the enable flag
                         // into bit 0x80. Example: 54.0 gives 540, so the high part is 2 and the
                         // low byte is 28.
-                        short num15 = (short)(((short)(this.numericUpDownFlut_ano_alt.Value * 10M)) / 256);
-                        if (num15 == 0)
+                        short Parte_alta = (short)(((short)(this.numericUpDownFlut_ano_alt.Value * 10M)) / 256);
+                        if (Parte_alta == 0)
                         {
-                            num11 = (byte)(num11 & 0xfc);
+                            Flut_ano_alt_h = (byte)(Flut_ano_alt_h & 0xfc);
                         }
                         else
                         {
-                            num11 = (byte)(num11 & 0xfc);
-                            num11 = (byte)(num11 | num15);
+                            Flut_ano_alt_h = (byte)(Flut_ano_alt_h & 0xfc);
+                            Flut_ano_alt_h = (byte)(Flut_ano_alt_h | Parte_alta);
                         }
-                        num12 = (byte)((this.numericUpDownFlut_ano_alt.Value * 10M) % 256M);
-                        num15 = (short)(((short)(this.numericUpDownFlut_anor_baix.Value * 10M)) / 256);
-                        if (num15 == 0)
+                        Flut_ano_alt_l = (byte)((this.numericUpDownFlut_ano_alt.Value * 10M) % 256M);
+                        Parte_alta = (short)(((short)(this.numericUpDownFlut_anor_baix.Value * 10M)) / 256);
+                        if (Parte_alta == 0)
                         {
-                            num13 = (byte)(num13 & 0xfc);
+                            Flut_anor_baix_h = (byte)(Flut_anor_baix_h & 0xfc);
                         }
                         else
                         {
-                            num13 = (byte)(num13 & 0xfc);
-                            num13 = (byte)(num13 | num15);
+                            Flut_anor_baix_h = (byte)(Flut_anor_baix_h & 0xfc);
+                            Flut_anor_baix_h = (byte)(Flut_anor_baix_h | Parte_alta);
                         }
-                        num14 = (byte)((this.numericUpDownFlut_anor_baix.Value * 10M) % 256M);
+                        Flut_anor_baix_l = (byte)((this.numericUpDownFlut_anor_baix.Value * 10M) % 256M);
                         if (this.checkBoxHab_flut_anor_alt.Checked)
                         {
-                            num11 = (byte)(num11 | 0x80);
+                            Flut_ano_alt_h = (byte)(Flut_ano_alt_h | 0x80);
                         }
                         else
                         {
-                            num11 = (byte)(num11 & 0x7f);
+                            Flut_ano_alt_h = (byte)(Flut_ano_alt_h & 0x7f);
                         }
                         if (this.checkBoxHab_flut_anor_baix.Checked)
                         {
-                            num13 = (byte)(num13 | 0x80);
+                            Flut_anor_baix_h = (byte)(Flut_anor_baix_h | 0x80);
                         }
                         else
                         {
-                            num13 = (byte)(num13 & 0x7f);
+                            Flut_anor_baix_h = (byte)(Flut_anor_baix_h & 0x7f);
                         }
-                        num9 = (byte)(((short)((this.numericUpDownBt_Desc.Value * new decimal(10)) / 256M)) * -1);
-                        num10 = (byte)(((this.numericUpDownBt_Desc.Value * 10M) % 256M) * -1M);
+                        Bt_Desc_h = (byte)(((short)((this.numericUpDownBt_Desc.Value * new decimal(10)) / 256M)) * -1);
+                        Bt_Desc_l = (byte)(((this.numericUpDownBt_Desc.Value * 10M) % 256M) * -1M);
                         // The write is queued only if no load error is set. Otherwise the form
                         // reports a configuration error and closes.
                         if (Var_Global.ErroLoad == 0)
@@ -704,38 +704,38 @@ namespace Power_Control
                             // the battery report.
                             Var_Global.InOUTcontrol = 0x30;
                             Var_Global.OUTreport00[1] = Convert.ToByte(Var_Global.InOUTcontrol);
-                            Var_Global.OUTreport00[9] = num;
-                            Var_Global.OUTreport00[10] = num2;
-                            Var_Global.OUTreport00[11] = num6;
-                            Var_Global.OUTreport00[0x16] = num3;
-                            Var_Global.OUTreport00[0x17] = num4;
-                            Var_Global.OUTreport00[0x18] = num5;
-                            Var_Global.OUTreport00[0x1a] = num7;
-                            Var_Global.OUTreport00[0x2a] = num8;
+                            Var_Global.OUTreport00[9] = Sobr_ten_cc_h;
+                            Var_Global.OUTreport00[10] = Sobr_ten_cc_l;
+                            Var_Global.OUTreport00[11] = Qtd_urs;
+                            Var_Global.OUTreport00[0x16] = Sub_entr;
+                            Var_Global.OUTreport00[0x17] = Sob_entr_h;
+                            Var_Global.OUTreport00[0x18] = Sob_entr_l;
+                            Var_Global.OUTreport00[0x1a] = Flags_1a;
+                            Var_Global.OUTreport00[0x2a] = Flags_2a;
                             // The read buffers are updated too, so that they match what was sent
                             // without waiting for a new read.
-                            Var_Global.INreportConfigUS[9] = num;
-                            Var_Global.INreportConfigUS[9] = (byte)(Var_Global.INreportConfigUS[9] | num);
-                            Var_Global.INreportConfigUS[10] = num2;
-                            Var_Global.INreportConfigUS[11] = num6;
-                            Var_Global.INreportConfigUS[0x16] = num3;
-                            Var_Global.INreportConfigUS[0x17] = num4;
-                            Var_Global.INreportConfigUS[0x18] = num5;
-                            Var_Global.INreportConfigUS[0x1a] = num7;
-                            Var_Global.INreportConfigUS[0x2a] = num8;
+                            Var_Global.INreportConfigUS[9] = Sobr_ten_cc_h;
+                            Var_Global.INreportConfigUS[9] = (byte)(Var_Global.INreportConfigUS[9] | Sobr_ten_cc_h);
+                            Var_Global.INreportConfigUS[10] = Sobr_ten_cc_l;
+                            Var_Global.INreportConfigUS[11] = Qtd_urs;
+                            Var_Global.INreportConfigUS[0x16] = Sub_entr;
+                            Var_Global.INreportConfigUS[0x17] = Sob_entr_h;
+                            Var_Global.INreportConfigUS[0x18] = Sob_entr_l;
+                            Var_Global.INreportConfigUS[0x1a] = Flags_1a;
+                            Var_Global.INreportConfigUS[0x2a] = Flags_2a;
                             Var_Global.OUTreportConfigBat[1] = Convert.ToByte((int)0x31);
-                            Var_Global.OUTreportConfigBat[13] = num9;
-                            Var_Global.OUTreportConfigBat[14] = num10;
-                            Var_Global.OUTreportConfigBat[0x34] = num11;
-                            Var_Global.OUTreportConfigBat[0x35] = num12;
-                            Var_Global.OUTreportConfigBat[0x36] = num13;
-                            Var_Global.OUTreportConfigBat[0x37] = num14;
-                            Var_Global.INreportConfigBat[13] = num9;
-                            Var_Global.INreportConfigBat[14] = num10;
-                            Var_Global.INreportConfigBat[0x34] = num11;
-                            Var_Global.INreportConfigBat[0x35] = num12;
-                            Var_Global.INreportConfigBat[0x36] = num13;
-                            Var_Global.INreportConfigBat[0x37] = num14;
+                            Var_Global.OUTreportConfigBat[13] = Bt_Desc_h;
+                            Var_Global.OUTreportConfigBat[14] = Bt_Desc_l;
+                            Var_Global.OUTreportConfigBat[0x34] = Flut_ano_alt_h;
+                            Var_Global.OUTreportConfigBat[0x35] = Flut_ano_alt_l;
+                            Var_Global.OUTreportConfigBat[0x36] = Flut_anor_baix_h;
+                            Var_Global.OUTreportConfigBat[0x37] = Flut_anor_baix_l;
+                            Var_Global.INreportConfigBat[13] = Bt_Desc_h;
+                            Var_Global.INreportConfigBat[14] = Bt_Desc_l;
+                            Var_Global.INreportConfigBat[0x34] = Flut_ano_alt_h;
+                            Var_Global.INreportConfigBat[0x35] = Flut_ano_alt_l;
+                            Var_Global.INreportConfigBat[0x36] = Flut_anor_baix_h;
+                            Var_Global.INreportConfigBat[0x37] = Flut_anor_baix_l;
                             // Sets InOUT to 2, which queues both reports for sending.
                             Var_Global.InOUT = 2;
                             MessageBox.Show(Func_msg.Msg_Config_OK(Convert.ToInt32((int)(Var_Global.INreportConfigUS[0x1a] & 3))), "Power Control");
@@ -763,85 +763,85 @@ namespace Power_Control
                 {
                     if (this.numericUpDownFlut_ano_alt.Value > this.numericUpDownFlut_anor_baix.Value)
                     {
-                        num7 = Var_Global.INreportConfigUS[0x1a];
-                        num8 = Var_Global.INreportConfigUS[0x2a];
-                        num11 = Var_Global.INreportConfigBat[0x34];
-                        num13 = Var_Global.INreportConfigBat[0x36];
+                        Flags_1a = Var_Global.INreportConfigUS[0x1a];
+                        Flags_2a = Var_Global.INreportConfigUS[0x2a];
+                        Flut_ano_alt_h = Var_Global.INreportConfigBat[0x34];
+                        Flut_anor_baix_h = Var_Global.INreportConfigBat[0x36];
                         // Example: 150.0 gives 1500, so the high part is 5 (below 0x80, which
                         // leaves the alarm bit free) and the low byte is 220.
-                        num = (byte)((short)((this.numericUpDownSobr_ten_cc.Value * new decimal(10)) / 256M));
-                        num2 = (byte)((((this.numericUpDownSobr_ten_cc.Value * 10M) % 256M) * 1M));
+                        Sobr_ten_cc_h = (byte)((short)((this.numericUpDownSobr_ten_cc.Value * new decimal(10)) / 256M));
+                        Sobr_ten_cc_l = (byte)((((this.numericUpDownSobr_ten_cc.Value * 10M) % 256M) * 1M));
                         if (this.checkBoxMant_Alr.Checked)
                         {
-                            num = (byte)(num | 0x80);
+                            Sobr_ten_cc_h = (byte)(Sobr_ten_cc_h | 0x80);
                         }
                         else
                         {
-                            num = (byte)(num & 0x7f);
+                            Sobr_ten_cc_h = (byte)(Sobr_ten_cc_h & 0x7f);
                         }
-                        num3 = (byte)this.numericUpDownSub_entr.Value;
-                        num4 = (byte)((short)(this.numericUpDownSob_entr.Value / 256M));
-                        num5 = (byte)(this.numericUpDownSob_entr.Value % 256M);
+                        Sub_entr = (byte)this.numericUpDownSub_entr.Value;
+                        Sob_entr_h = (byte)((short)(this.numericUpDownSob_entr.Value / 256M));
+                        Sob_entr_l = (byte)(this.numericUpDownSob_entr.Value % 256M);
                         if (this.checkBoxSensorFase.Checked)
                         {
-                            num7 = (byte)(num7 | 0x10);
+                            Flags_1a = (byte)(Flags_1a | 0x10);
                         }
                         else
                         {
-                            num7 = (byte)(num7 & 0xef);
+                            Flags_1a = (byte)(Flags_1a & 0xef);
                         }
-                        num6 = (byte)this.numericUpDownQtd_urs.Value;
+                        Qtd_urs = (byte)this.numericUpDownQtd_urs.Value;
                         if (this.comboBoxtp_entr.SelectedItem == this.comboBoxtp_entr.Items[0])
                         {
-                            num8 = (byte)(num8 & 0xfe);
+                            Flags_2a = (byte)(Flags_2a & 0xfe);
                         }
                         else
                         {
-                            num8 = (byte)(num8 | 1);
+                            Flags_2a = (byte)(Flags_2a | 1);
                         }
-                        short num16 = (short)(((short)(this.numericUpDownFlut_ano_alt.Value * 10M)) / 256);
-                        if (num16 == 0)
+                        short Parte_alta = (short)(((short)(this.numericUpDownFlut_ano_alt.Value * 10M)) / 256);
+                        if (Parte_alta == 0)
                         {
                             // Clears the 3 high-part bits of the float value and keeps the upper
                             // flag bits.
-                            num11 = (byte)(num11 & 0xf8);
+                            Flut_ano_alt_h = (byte)(Flut_ano_alt_h & 0xf8);
                         }
                         else
                         {
-                            num11 = (byte)(num11 & 0xf8);
-                            num11 = (byte)(num11 | num16);
+                            Flut_ano_alt_h = (byte)(Flut_ano_alt_h & 0xf8);
+                            Flut_ano_alt_h = (byte)(Flut_ano_alt_h | Parte_alta);
                         }
-                        num12 = (byte)((this.numericUpDownFlut_ano_alt.Value * 10M) % 256M);
-                        num16 = (short)(((short)(this.numericUpDownFlut_anor_baix.Value * 10M)) / 256);
-                        if (num16 == 0)
+                        Flut_ano_alt_l = (byte)((this.numericUpDownFlut_ano_alt.Value * 10M) % 256M);
+                        Parte_alta = (short)(((short)(this.numericUpDownFlut_anor_baix.Value * 10M)) / 256);
+                        if (Parte_alta == 0)
                         {
-                            num13 = (byte)(num13 & 0xf8);
+                            Flut_anor_baix_h = (byte)(Flut_anor_baix_h & 0xf8);
                         }
                         else
                         {
-                            num13 = (byte)(num13 & 0xf8);
-                            num13 = (byte)(num13 | num16);
+                            Flut_anor_baix_h = (byte)(Flut_anor_baix_h & 0xf8);
+                            Flut_anor_baix_h = (byte)(Flut_anor_baix_h | Parte_alta);
                         }
-                        num14 = (byte)((this.numericUpDownFlut_anor_baix.Value * 10M) % 256M);
+                        Flut_anor_baix_l = (byte)((this.numericUpDownFlut_anor_baix.Value * 10M) % 256M);
                         if (this.checkBoxHab_flut_anor_alt.Checked)
                         {
-                            num11 = (byte)(num11 | 0x80);
+                            Flut_ano_alt_h = (byte)(Flut_ano_alt_h | 0x80);
                         }
                         else
                         {
-                            num11 = (byte)(num11 & 0x7f);
+                            Flut_ano_alt_h = (byte)(Flut_ano_alt_h & 0x7f);
                         }
                         if (this.checkBoxHab_flut_anor_baix.Checked)
                         {
-                            num13 = (byte)(num13 | 0x80);
+                            Flut_anor_baix_h = (byte)(Flut_anor_baix_h | 0x80);
                         }
                         else
                         {
-                            num13 = (byte)(num13 & 0x7f);
+                            Flut_anor_baix_h = (byte)(Flut_anor_baix_h & 0x7f);
                         }
                         // Example: 125.0 gives 1250, so byte 13 is 4 and byte 14 is 226.
-                        num9 = (byte)((short)(((short)(this.numericUpDownBt_Desc.Value * 10M)) / 256));
-                        num10 = (byte)((((this.numericUpDownBt_Desc.Value * 10M) % 256M) * 1M));
+                        Bt_Desc_h = (byte)((short)(((short)(this.numericUpDownBt_Desc.Value * 10M)) / 256));
+                        Bt_Desc_l = (byte)((((this.numericUpDownBt_Desc.Value * 10M) % 256M) * 1M));
                         if (Var_Global.ErroLoad == 0)
                         {
                             for (int j = 0; j < 0x41; j++)
@@ -851,35 +851,35 @@ namespace Power_Control
                             }
                             Var_Global.InOUTcontrol = 0x30;
                             Var_Global.OUTreport00[1] = Convert.ToByte(Var_Global.InOUTcontrol);
-                            Var_Global.OUTreport00[9] = num;
-                            Var_Global.OUTreport00[10] = num2;
-                            Var_Global.OUTreport00[11] = num6;
-                            Var_Global.OUTreport00[0x16] = num3;
-                            Var_Global.OUTreport00[0x17] = num4;
-                            Var_Global.OUTreport00[0x18] = num5;
-                            Var_Global.OUTreport00[0x1a] = num7;
-                            Var_Global.OUTreport00[0x2a] = num8;
-                            Var_Global.INreportConfigUS[9] = num;
-                            Var_Global.INreportConfigUS[10] = num2;
-                            Var_Global.INreportConfigUS[11] = num6;
-                            Var_Global.INreportConfigUS[0x16] = num3;
-                            Var_Global.INreportConfigUS[0x17] = num4;
-                            Var_Global.INreportConfigUS[0x18] = num5;
-                            Var_Global.INreportConfigUS[0x1a] = num7;
-                            Var_Global.INreportConfigUS[0x2a] = num8;
+                            Var_Global.OUTreport00[9] = Sobr_ten_cc_h;
+                            Var_Global.OUTreport00[10] = Sobr_ten_cc_l;
+                            Var_Global.OUTreport00[11] = Qtd_urs;
+                            Var_Global.OUTreport00[0x16] = Sub_entr;
+                            Var_Global.OUTreport00[0x17] = Sob_entr_h;
+                            Var_Global.OUTreport00[0x18] = Sob_entr_l;
+                            Var_Global.OUTreport00[0x1a] = Flags_1a;
+                            Var_Global.OUTreport00[0x2a] = Flags_2a;
+                            Var_Global.INreportConfigUS[9] = Sobr_ten_cc_h;
+                            Var_Global.INreportConfigUS[10] = Sobr_ten_cc_l;
+                            Var_Global.INreportConfigUS[11] = Qtd_urs;
+                            Var_Global.INreportConfigUS[0x16] = Sub_entr;
+                            Var_Global.INreportConfigUS[0x17] = Sob_entr_h;
+                            Var_Global.INreportConfigUS[0x18] = Sob_entr_l;
+                            Var_Global.INreportConfigUS[0x1a] = Flags_1a;
+                            Var_Global.INreportConfigUS[0x2a] = Flags_2a;
                             Var_Global.OUTreportConfigBat[1] = Convert.ToByte((int)0x31);
-                            Var_Global.OUTreportConfigBat[13] = num9;
-                            Var_Global.OUTreportConfigBat[14] = num10;
-                            Var_Global.OUTreportConfigBat[0x34] = num11;
-                            Var_Global.OUTreportConfigBat[0x35] = num12;
-                            Var_Global.OUTreportConfigBat[0x36] = num13;
-                            Var_Global.OUTreportConfigBat[0x37] = num14;
-                            Var_Global.INreportConfigBat[13] = num9;
-                            Var_Global.INreportConfigBat[14] = num10;
-                            Var_Global.INreportConfigBat[0x34] = num11;
-                            Var_Global.INreportConfigBat[0x35] = num12;
-                            Var_Global.INreportConfigBat[0x36] = num13;
-                            Var_Global.INreportConfigBat[0x37] = num14;
+                            Var_Global.OUTreportConfigBat[13] = Bt_Desc_h;
+                            Var_Global.OUTreportConfigBat[14] = Bt_Desc_l;
+                            Var_Global.OUTreportConfigBat[0x34] = Flut_ano_alt_h;
+                            Var_Global.OUTreportConfigBat[0x35] = Flut_ano_alt_l;
+                            Var_Global.OUTreportConfigBat[0x36] = Flut_anor_baix_h;
+                            Var_Global.OUTreportConfigBat[0x37] = Flut_anor_baix_l;
+                            Var_Global.INreportConfigBat[13] = Bt_Desc_h;
+                            Var_Global.INreportConfigBat[14] = Bt_Desc_l;
+                            Var_Global.INreportConfigBat[0x34] = Flut_ano_alt_h;
+                            Var_Global.INreportConfigBat[0x35] = Flut_ano_alt_l;
+                            Var_Global.INreportConfigBat[0x36] = Flut_anor_baix_h;
+                            Var_Global.INreportConfigBat[0x37] = Flut_anor_baix_l;
                             Var_Global.InOUT = 2;
                             MessageBox.Show(Func_msg.Msg_Config_OK(Convert.ToInt32((int)(Var_Global.INreportConfigUS[0x1a] & 3))), "Power Control");
                         }
