@@ -72,9 +72,7 @@ namespace Power_Control
                 }
                 else
                 {
-                    dataGridViewTraps.Rows.Insert(17, new object[] { "" });
-                    dataGridViewTraps.Rows.Insert(18, new object[] { "" });
-                    dataGridViewTraps.Rows.Insert(19, new object[] { "" });
+                    dataGridViewTraps.Rows.Insert(17, 3);
                 }
                 // From here on, the rows keep fixed positions, and the locking block below relies
                 // on them. Row 23 is contactor 2, rows 26 and 27 are delta symmetry, row 33 is
@@ -141,9 +139,7 @@ namespace Power_Control
                 }
                 else
                 {
-                    dataGridViewTraps.Rows.Insert(17, new object[] { "" });
-                    dataGridViewTraps.Rows.Insert(18, new object[] { "" });
-                    dataGridViewTraps.Rows.Insert(19, new object[] { "" });
+                    dataGridViewTraps.Rows.Insert(17, 3);
                 }
                 dataGridViewTraps.Rows.Insert(20, new object[] { "Temperatura Alta" });
                 dataGridViewTraps.Rows.Insert(21, new object[] { "Temperatura Baja" });
@@ -202,9 +198,7 @@ namespace Power_Control
                 }
                 else
                 {
-                    dataGridViewTraps.Rows.Insert(17, new object[] { "" });
-                    dataGridViewTraps.Rows.Insert(18, new object[] { "" });
-                    dataGridViewTraps.Rows.Insert(19, new object[] { "" });
+                    dataGridViewTraps.Rows.Insert(17, 3);
                 }
                 dataGridViewTraps.Rows.Insert(20, new object[] { "High Temperature" });
                 dataGridViewTraps.Rows.Insert(21, new object[] { "Low Temperature" });

@@ -97,7 +97,6 @@ namespace Power_Control.Testes
             // 140.0 / 120.0 V (the ranges of that model's fields).
             byte[] us = Programa.Unidade.ConfigUS;
             byte[] bat = Programa.Unidade.ConfigBat;
-            us[44] = 25;
             us[9] = 0x05;
             us[10] = 0x78;
             bat[13] = 0x04;
@@ -106,8 +105,7 @@ namespace Power_Control.Testes
             bat[0x35] = 0x78;
             bat[0x36] = 0x84;
             bat[0x37] = 0xB0;
-            Programa.Na_UI(() => Var_Global.InOUTcontrol = 17);
-            Programa.Espera(() => (Var_Global.InOUTcontrol == 0) && (Var_Global.Cod_Uscc == 25));
+            Programa.Modelo(25);
             Programa.Login();
             Programa.Menu("Configuração", "Geral");
             Config_geral tela = Programa.Tela<Config_geral>();

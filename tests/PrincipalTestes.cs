@@ -153,9 +153,7 @@ namespace Power_Control.Testes
             Importa(ruim);
             Assert.Equal(Func_msg.Msg_Err_Txt(0), Programa.Mensagem());
 
-            Programa.Unidade.ConfigUS[44] = 0x19;
-            Programa.Na_UI(() => Var_Global.InOUTcontrol = 17);
-            Programa.Espera(() => Var_Global.InOUTcontrol == 0 && Var_Global.Cod_Uscc == 0x19);
+            Programa.Modelo(0x19);
             Importa(caminho);
             Assert.Equal(Func_msg.Msg_Err_Txt_comp(0), Programa.Mensagem());
             File.Delete(caminho);
