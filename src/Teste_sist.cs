@@ -666,12 +666,13 @@ namespace Power_Control
         }
         
         /// <summary>
-        /// Clears the reset bit so a pulse is never left set after the form closes mid-pulse.
-        /// Charge and test bits are left as they are.
+        /// Clears the reset bit and the Ah reset bit so neither pulse is left set after the form
+        /// closes mid-pulse. Charge and test bits are left as they are.
         /// </summary>
         private void Teste_sist_FormClosed(object sender, FormClosedEventArgs e)
         {
             Var_Global.Cmd_PC = (Byte) (Var_Global.Cmd_PC & 0x7F);
+            Var_Global.ReleTest9 = (Byte) (Var_Global.ReleTest9 & 0x7F);
             this.timerTes_sis.Enabled = false;
         }
 

@@ -229,6 +229,12 @@ namespace Power_Control.Testes
             Programa.Modelo(18);
             Teste_sist tela = Abre<Teste_sist>("Testes", "Sistema");
             Assert.False(Visivel(tela, "buttonTes_esp"));
+            // Closed mid-pulse, the screen does not leave the Ah reset request on.
+            Programa.Clica(tela, "buttonZeraCapBat");
+            Programa.Espera(() => (Programa.Unidade.ReleTest9 & 0x80) != 0);
+            Programa.Na_UI(() => tela.Close());
+            Programa.Espera(() => (Programa.Unidade.ReleTest9 & 0x80) == 0);
+            tela = Abre<Teste_sist>("Testes", "Sistema");
             Programa.Clica(tela, "buttonZeraCapBat");
             Programa.Espera(() => (Programa.Unidade.ReleTest9 & 0x80) != 0);
             Programa.Espera(() => (Programa.Unidade.ReleTest9 & 0x80) == 0, 10000);
