@@ -494,45 +494,45 @@ namespace Power_Control
             if (IP4_Man4.Text == "") IP4_Man4.Text = "0";
 
 
-            // These conversions run outside any try block, so non-numeric text throws out of the
-            // click handler.
-            decimal Var_IP1_Man1 = Convert.ToDecimal(IP1_Man1.Text);
-            decimal Var_IP2_Man1 = Convert.ToDecimal(IP2_Man1.Text);
-            decimal Var_IP3_Man1 = Convert.ToDecimal(IP3_Man1.Text);
-            decimal Var_IP4_Man1 = Convert.ToDecimal(IP4_Man1.Text);
-
-            decimal Var_IP1_Man2 = Convert.ToDecimal(IP1_Man2.Text);
-            decimal Var_IP2_Man2 = Convert.ToDecimal(IP2_Man2.Text);
-            decimal Var_IP3_Man2 = Convert.ToDecimal(IP3_Man2.Text);
-            decimal Var_IP4_Man2 = Convert.ToDecimal(IP4_Man2.Text);
-
-            decimal Var_IP1_Man3 = Convert.ToDecimal(IP1_Man3.Text);
-            decimal Var_IP2_Man3 = Convert.ToDecimal(IP2_Man3.Text);
-            decimal Var_IP3_Man3 = Convert.ToDecimal(IP3_Man3.Text);
-            decimal Var_IP4_Man3 = Convert.ToDecimal(IP4_Man3.Text);
-
-            decimal Var_IP1_Man4 = Convert.ToDecimal(IP1_Man4.Text);
-            decimal Var_IP2_Man4 = Convert.ToDecimal(IP2_Man4.Text);
-            decimal Var_IP3_Man4 = Convert.ToDecimal(IP3_Man4.Text);
-            decimal Var_IP4_Man4 = Convert.ToDecimal(IP4_Man4.Text);
-
-            // Only the upper bound is checked here. After the message nothing is queued for the
-            // unit.
-            if ((Var_IP1_Man1 > 255) || (Var_IP2_Man1 > 255) || (Var_IP3_Man1 > 255) || (Var_IP4_Man1 > 255) ||
-
-                (Var_IP1_Man2 > 255) || (Var_IP2_Man2 > 255) || (Var_IP3_Man2 > 255) || (Var_IP4_Man2 > 255) ||
-
-                (Var_IP1_Man3 > 255) || (Var_IP2_Man3 > 255) || (Var_IP3_Man3 > 255) || (Var_IP4_Man3 > 255) ||
-
-                (Var_IP1_Man4 > 255) || (Var_IP2_Man4 > 255) || (Var_IP3_Man4 > 255) || (Var_IP4_Man4 > 255))
-            {
-                MessageBox.Show(Func_msg.Msg_ErrIP(Convert.ToInt32(Var_Global.INreportConfigUS[26] & 3)), "Power Control");
-                Erro = 1;
-                return;
-            }
-
+            // Text that does not convert, here or in the byte conversions below, ends in the catch,
+            // which shows the message; nothing has been queued by then.
             try
             {
+                decimal Var_IP1_Man1 = Convert.ToDecimal(IP1_Man1.Text);
+                decimal Var_IP2_Man1 = Convert.ToDecimal(IP2_Man1.Text);
+                decimal Var_IP3_Man1 = Convert.ToDecimal(IP3_Man1.Text);
+                decimal Var_IP4_Man1 = Convert.ToDecimal(IP4_Man1.Text);
+
+                decimal Var_IP1_Man2 = Convert.ToDecimal(IP1_Man2.Text);
+                decimal Var_IP2_Man2 = Convert.ToDecimal(IP2_Man2.Text);
+                decimal Var_IP3_Man2 = Convert.ToDecimal(IP3_Man2.Text);
+                decimal Var_IP4_Man2 = Convert.ToDecimal(IP4_Man2.Text);
+
+                decimal Var_IP1_Man3 = Convert.ToDecimal(IP1_Man3.Text);
+                decimal Var_IP2_Man3 = Convert.ToDecimal(IP2_Man3.Text);
+                decimal Var_IP3_Man3 = Convert.ToDecimal(IP3_Man3.Text);
+                decimal Var_IP4_Man3 = Convert.ToDecimal(IP4_Man3.Text);
+
+                decimal Var_IP1_Man4 = Convert.ToDecimal(IP1_Man4.Text);
+                decimal Var_IP2_Man4 = Convert.ToDecimal(IP2_Man4.Text);
+                decimal Var_IP3_Man4 = Convert.ToDecimal(IP3_Man4.Text);
+                decimal Var_IP4_Man4 = Convert.ToDecimal(IP4_Man4.Text);
+
+                // Only the upper bound is checked here. After the message nothing is queued for the
+                // unit.
+                if ((Var_IP1_Man1 > 255) || (Var_IP2_Man1 > 255) || (Var_IP3_Man1 > 255) || (Var_IP4_Man1 > 255) ||
+
+                    (Var_IP1_Man2 > 255) || (Var_IP2_Man2 > 255) || (Var_IP3_Man2 > 255) || (Var_IP4_Man2 > 255) ||
+
+                    (Var_IP1_Man3 > 255) || (Var_IP2_Man3 > 255) || (Var_IP3_Man3 > 255) || (Var_IP4_Man3 > 255) ||
+
+                    (Var_IP1_Man4 > 255) || (Var_IP2_Man4 > 255) || (Var_IP3_Man4 > 255) || (Var_IP4_Man4 > 255))
+                {
+                    MessageBox.Show(Func_msg.Msg_ErrIP(Convert.ToInt32(Var_Global.INreportConfigUS[26] & 3)), "Power Control");
+                    Erro = 1;
+                    return;
+                }
+
                 try
                 {
                     Erro = 0;
@@ -563,9 +563,6 @@ namespace Power_Control
                 // this method does not set keep their last known values.
                 for (int i = 0; i < 65; i++) Var_Global.OUTreport00[i] = Var_Global.Ethernet_IN[i];
 
-                Var_Global.InOUTcontrol = 54;
-                Var_Global.OUTreport00[1] = Convert.ToByte(Var_Global.InOUTcontrol);
-
                 Var_Global.OUTreport00[14] = Convert.ToByte(IP1_Man1.Text);
                 Var_Global.OUTreport00[15] = Convert.ToByte(IP2_Man1.Text);
                 Var_Global.OUTreport00[16] = Convert.ToByte(IP3_Man1.Text);
@@ -588,8 +585,11 @@ namespace Power_Control
 
                 Var_Global.OUTreport00[43] = Comand_Ethernet;
 
-                // The cached device state is updated only after every octet has converted, so a
-                // failed conversion leaves the cache as it was.
+                // Command 54 and the cached device state come only after every octet has
+                // converted, so a failed conversion queues nothing and leaves the cache as it was.
+                Var_Global.InOUTcontrol = 54;
+                Var_Global.OUTreport00[1] = Convert.ToByte(Var_Global.InOUTcontrol);
+
                 Var_Global.Ethernet_IN[14] = Convert.ToByte(IP1_Man1.Text);
                 Var_Global.Ethernet_IN[15] = Convert.ToByte(IP2_Man1.Text);
                 Var_Global.Ethernet_IN[16] = Convert.ToByte(IP3_Man1.Text);
@@ -617,6 +617,7 @@ namespace Power_Control
             }
             catch (Exception)
             {
+                MessageBox.Show(Func_msg.Msg_ErrIP(Convert.ToInt32(Var_Global.INreportConfigUS[26] & 3)), "Power Control");
             }
 
         }

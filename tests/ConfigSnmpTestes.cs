@@ -159,21 +159,26 @@ namespace Power_Control.Testes
         }
 
         [Fact]
-        public void Manager_com_octeto_acima_de_255_avisa_e_nada_envia()
+        public void Manager_com_octeto_fora_de_0_a_255_avisa_e_nada_envia()
         {
             Programa.Inicia();
             Config_Snmp tela = Abre();
             Entra(tela);
             Aba(tela, "tabPageManager");
-            Escreve_IP(tela, 1, "10", "0", "0", "256");
-            Programa.Clica(tela, "buttonApl_snmp_mana");
-            Assert.Equal(Func_msg.Msg_ErrIP(0), Programa.Mensagem());
-            System.Threading.Thread.Sleep(300);
-            Programa.Espera(() => Var_Global.InOUTcontrol == 0);
-            Assert.Equal(1, Var_Global.Ethernet_IN[17]);
-            // Nothing reached the unit, not even the octets before the bad one.
-            Assert.Equal(127, Programa.Unidade.Ethernet[14]);
-            Assert.DoesNotContain(Programa.Abertas(), f => f.GetType().Name == "MessageBoxForm");
+            // Above 255 fails the range check, a negative octet its byte conversion and a letter
+            // its number conversion.
+            foreach (string octeto in new[] { "256", "-1", "a" })
+            {
+                Escreve_IP(tela, 1, "10", "0", "0", octeto);
+                Programa.Clica(tela, "buttonApl_snmp_mana");
+                Assert.Equal(Func_msg.Msg_ErrIP(0), Programa.Mensagem());
+                System.Threading.Thread.Sleep(300);
+                Programa.Espera(() => Var_Global.InOUTcontrol == 0);
+                Assert.Equal(1, Var_Global.Ethernet_IN[17]);
+                // Nothing reached the unit, not even the octets before the bad one.
+                Assert.Equal(127, Programa.Unidade.Ethernet[14]);
+                Assert.DoesNotContain(Programa.Abertas(), f => f.GetType().Name == "MessageBoxForm");
+            }
         }
 
         [Fact]
