@@ -137,7 +137,8 @@ namespace Power_Control.Testes
             Programa.Na_UI(() => grade.Rows[1].Cells[2].Value = "95");
             tela.BeginInvoke(new Action(() => grade.CurrentCell = grade.Rows[2].Cells[1]));
             Assert.Equal(Func_msg.Msg_Temp_Log(0), Programa.Mensagem());
-            Assert.Equal("", Programa.Celula(grade, 1, 2));
+            // The blank is written after the message box returns, so it is awaited.
+            Programa.Espera(() => Programa.Celula(grade, 1, 2) == "");
             Programa.Na_UI(() =>
             {
                 grade.Rows[1].Cells[2].Value = "35";
